@@ -1,19 +1,14 @@
-using DiversityProjects.UserControls;
 using DiversityWorkbench;
-using DiversityWorkbench.Settings;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using DiversityWorkbench.Descriptions.DataDescription;
 using System.Reflection.Emit;
-using DiversityWorkbench.Interfaces;
 using DiversityWorkbench.Forms;
 using System.Data.OleDb;
 using DiversityProjects.Export;
-using DiversityProjects.Import;
 
 namespace DiversityProjects
 {

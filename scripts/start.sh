@@ -1,0 +1,12 @@
+#!/bin/bash
+# The start command: builds, then starts the program on the current DISPLAY, or else under Xvfb.
+cd "$(dirname "$0")/.."
+bash scripts/install.sh || exit 1
+dotnet build src -v q -nologo || exit 1
+export MONO_IOMAP=all
+cd src/bin/Debug/net48
+if [ -n "$DISPLAY" ]; then
+    mono DiversityProjects.exe
+else
+    xvfb-run -a -s "-screen 0 1280x1024x24" mono DiversityProjects.exe
+fi

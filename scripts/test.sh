@@ -1,0 +1,17 @@
+#!/bin/bash
+# The test command: installs what is missing, builds, starts what the tests need, runs the tests
+# under Xvfb and ends with the line "N passed, N failed".
+cd "$(dirname "$0")/.."
+bash scripts/install.sh || exit 1
+export MONO_IOMAP=all
+log=$(mktemp)
+xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
+line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
+if [ -z "$line" ]; then
+    echo "0 passed, 1 failed"
+    exit 1
+fi
+failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+),.*/\1/')
+passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+),.*/\1/')
+echo "$passed passed, $failed failed"
+[ "$failed" = "0" ]
