@@ -8,5 +8,6 @@ cd src/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then
     mono DiversityProjects.exe
 else
-    xvfb-run -a -s "-screen 0 1280x1024x24" mono DiversityProjects.exe
+    source ../../../../scripts/xvfb.sh
+    mono DiversityProjects.exe
 fi

@@ -1,11 +1,12 @@
 #!/bin/bash
 # The test command: installs what is missing, builds, starts what the tests need, runs the tests
-# under Xvfb and ends with the line "N passed, N failed".
+# under an Xvfb display and ends with the line "N passed, N failed".
 cd "$(dirname "$0")/.."
 bash scripts/install.sh || exit 1
 export MONO_IOMAP=all
 log=$(mktemp)
-xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
+source scripts/xvfb.sh
+dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
 line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
 if [ -z "$line" ]; then
     echo "0 passed, 1 failed"
