@@ -1,8 +1,9 @@
 #!/bin/bash
-# The start command: builds, then starts the program on the current DISPLAY, or else under Xvfb.
+# The start command: builds, starts the stand-ins (scripts/services.sh), then starts the program on the current DISPLAY, or else under Xvfb.
 cd "$(dirname "$0")/.."
 bash scripts/install.sh || exit 1
 dotnet build src -v q -nologo || exit 1
+source scripts/services.sh
 export MONO_IOMAP=all
 cd src/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then

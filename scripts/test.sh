@@ -1,10 +1,11 @@
 #!/bin/bash
-# The test command: installs what is missing, builds, starts what the tests need, runs the tests
-# under an Xvfb display and ends with the line "N passed, N failed".
+# The test command: installs what is missing, builds, starts what the tests need (scripts/services.sh),
+# runs the tests under an Xvfb display and ends with the line "N passed, N failed".
 cd "$(dirname "$0")/.."
 bash scripts/install.sh || exit 1
 export MONO_IOMAP=all
 log=$(mktemp)
+source scripts/services.sh
 source scripts/xvfb.sh
 dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
 line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)

@@ -1,0 +1,27 @@
+# Sourced: starts what the program needs, each stopped when the calling script ends: a PostgreSQL
+# cluster of its own with the DiversityProjects and DiversityAgents databases and their owner login
+# (dpadmin, password dpadmin), and the SQL Server replacement in front of it.
+at_exit() { EXIT_CMDS="$1; $EXIT_CMDS"; trap "$EXIT_CMDS" EXIT; }
+PGBIN=$(dirname "$(ls /usr/lib/postgresql/*/bin/initdb | tail -1)")
+export DP_RUN=$(mktemp -d /tmp/diversityprojects.XXXXXX)
+chmod 755 "$DP_RUN"
+export DP_PG_PORT=${DP_PG_PORT:-55432} DP_TDS_PORT=${DP_TDS_PORT:-11433}
+export DP_LOGIN=dpadmin DP_PASSWORD=dpadmin
+mkdir -p "$DP_RUN/pg" && echo "postgres-$RANDOM$RANDOM" > "$DP_RUN/pwfile" && chown -R postgres "$DP_RUN/pg" "$DP_RUN/pwfile"
+su postgres -s /bin/sh -c "$PGBIN/initdb -D $DP_RUN/pg/data -U postgres --auth-local=trust --auth-host=scram-sha-256 -E UTF8 --locale=C.UTF-8 --pwfile=$DP_RUN/pwfile" >/dev/null
+su postgres -s /bin/sh -c "$PGBIN/pg_ctl -D $DP_RUN/pg/data -o '-p $DP_PG_PORT -k $DP_RUN/pg -c listen_addresses=127.0.0.1' -l $DP_RUN/pg/pg.log -w start" >/dev/null
+at_exit "su postgres -s /bin/sh -c '$PGBIN/pg_ctl -D $DP_RUN/pg/data -m fast stop' >/dev/null 2>&1; rm -rf $DP_RUN"
+dp_psql() { psql -q -v ON_ERROR_STOP=1 -h "$DP_RUN/pg" -p "$DP_PG_PORT" "$@"; }
+dp_psql -U postgres -d postgres -c "CREATE ROLE $DP_LOGIN LOGIN PASSWORD '$DP_PASSWORD' CREATEROLE CREATEDB" \
+    -c "CREATE DATABASE \"DiversityProjects\" OWNER $DP_LOGIN" -c "CREATE DATABASE \"DiversityAgents\" OWNER $DP_LOGIN"
+for db in DiversityProjects DiversityAgents; do
+    dp_psql -U $DP_LOGIN -d $db -f stubs/SqlServer/$db.sql >/dev/null
+    dp_psql -U postgres -d postgres -c "ALTER DATABASE \"$db\" SET search_path = dbo, public"
+done
+dotnet build stubs/SqlServer -v q -nologo >/dev/null || echo "building stubs/SqlServer failed"
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll $DP_TDS_PORT $DP_PG_PORT stubs/SqlServer/*.sql > "$DP_RUN/sqlserver.log" 2>&1 &
+at_exit "kill $! 2>/dev/null"
+for i in $(seq 1 100); do (echo > /dev/tcp/127.0.0.1/$DP_TDS_PORT) 2>/dev/null && break; sleep 0.2; done
+# The program's connection settings: all but the password, which the connection dialog asks for.
+export DIVERSITYWORKBENCH_SETTINGS="$DP_RUN/Connection.txt"
+printf 'Server=127.0.0.1\nPort=%s\nDatabase=DiversityProjects\nLogin=%s\nModuleAgents=DiversityAgents\n' $DP_TDS_PORT $DP_LOGIN > "$DIVERSITYWORKBENCH_SETTINGS"
