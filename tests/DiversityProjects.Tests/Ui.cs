@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DiversityProjects.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user does: raises a control's events, and answers the modal
+    /// dialogs that an action opens, one answer each in turn.
+    /// </summary>
+    static class Ui
+    {
+        public static void Answer(Action Action, params Action<Form>[] Answers)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(Answers);
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            List<string> unexpected = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
+                    seen.Add(f);
+                    if (queue.Count > 0) queue.Dequeue()(f);
+                    else { unexpected.Add(f.Text + " " + Texts(f)); f.DialogResult = DialogResult.Cancel; f.Close(); }
+                }
+            };
+            timer.Start();
+            try { Action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            Assert.Empty(unexpected);
+            Assert.Empty(queue);
+        }
+
+        /// <summary>The texts of a form's labels and text boxes (a message box's message among them).</summary>
+        public static string Texts(Control c)
+        {
+            return string.Join(" ", All<Control>(c).Where(x => x is Label || x is TextBoxBase).Select(x => x.Text)) + " " + c.Text;
+        }
+
+        public static IEnumerable<T> All<T>(Control Parent) where T : Control
+        {
+            foreach (Control c in Parent.Controls)
+            {
+                if (c is T t) yield return t;
+                foreach (T x in All<T>(c)) yield return x;
+            }
+        }
+
+        public static Action<Form> Click(string Button)
+        {
+            return f => All<Button>(f).First(b => b.Text.Replace("&", "") == Button).PerformClick();
+        }
+
+        /// <summary>Types the text into the dialog's first text box and clicks OK.</summary>
+        public static Action<Form> Enter(string Text)
+        {
+            return f => { All<TextBox>(f).First().Text = Text; Click("OK")(f); };
+        }
+
+        /// <summary>Picks the list entry shown as Text and clicks OK.</summary>
+        public static Action<Form> Pick(string Text)
+        {
+            return f =>
+            {
+                ListBox l = All<ListBox>(f).First();
+                List<string> Texts = l.Items.Cast<object>().Select(l.GetItemText).ToList();
+                Assert.True(Texts.Contains(Text), Text + " is not among " + string.Join(", ", Texts));
+                l.SelectedIndex = Texts.IndexOf(Text);
+                Click("OK")(f);
+            };
+        }
+
+        public static Action<Form> Inspect(Action<Form> Check)
+        {
+            return f => { try { Check(f); } finally { f.Close(); } };
+        }
+
+        /// <summary>Raises a control's event as the user's action would, e.g. Raise(box, "OnLeave").</summary>
+        public static void Raise(Control c, string Method, EventArgs e = null)
+        {
+            typeof(Control).GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
+        }
+
+        public static TreeNode Node(TreeNodeCollection Nodes, string Text)
+        {
+            foreach (TreeNode n in Nodes)
+            {
+                if (n.Text == Text) return n;
+                TreeNode x = Node(n.Nodes, Text);
+                if (x != null) return x;
+            }
+            return null;
+        }
+
+        /// <summary>The tool strip or menu item of that name.</summary>
+        public static ToolStripItem Item(Form f, string Name)
+        {
+            return All<ToolStrip>(f).SelectMany(ts => ts.Items.Find(Name, true)).First();
+        }
+
+        public static T Field<T>(object Form, string Name)
+        {
+            return (T)Form.GetType().GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+    }
+}
