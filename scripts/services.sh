@@ -1,11 +1,13 @@
 # Sourced: starts what the program needs, each stopped when the calling script ends: a PostgreSQL
 # cluster of its own with the DiversityProjects and DiversityAgents databases and their owner login
-# (dpadmin, password dpadmin), and the SQL Server replacement in front of it.
+# (dpadmin, password dpadmin), the SQL Server replacement in front of it, and the replacement of
+# the GFBio service.
 at_exit() { EXIT_CMDS="$1; $EXIT_CMDS"; trap "$EXIT_CMDS" EXIT; }
 PGBIN=$(dirname "$(ls /usr/lib/postgresql/*/bin/initdb | tail -1)")
 export DP_RUN=$(mktemp -d /tmp/diversityprojects.XXXXXX)
 chmod 755 "$DP_RUN"
 export DP_PG_PORT=${DP_PG_PORT:-55432} DP_TDS_PORT=${DP_TDS_PORT:-11433}
+export DP_GFBIO_PORT=${DP_GFBIO_PORT:-18080}
 export DP_LOGIN=dpadmin DP_PASSWORD=dpadmin
 mkdir -p "$DP_RUN/pg" && echo "postgres-$RANDOM$RANDOM" > "$DP_RUN/pwfile" && chown -R postgres "$DP_RUN/pg" "$DP_RUN/pwfile"
 su postgres -s /bin/sh -c "$PGBIN/initdb -D $DP_RUN/pg/data -U postgres --auth-local=trust --auth-host=scram-sha-256 -E UTF8 --locale=C.UTF-8 --pwfile=$DP_RUN/pwfile" >/dev/null
@@ -21,7 +23,12 @@ done
 dotnet build stubs/SqlServer -v q -nologo >/dev/null || echo "building stubs/SqlServer failed"
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll $DP_TDS_PORT $DP_PG_PORT stubs/SqlServer/*.sql > "$DP_RUN/sqlserver.log" 2>&1 &
 at_exit "kill $! 2>/dev/null"
-for i in $(seq 1 100); do (echo > /dev/tcp/127.0.0.1/$DP_TDS_PORT) 2>/dev/null && break; sleep 0.2; done
+dotnet build stubs/GFBio -v q -nologo >/dev/null || echo "building stubs/GFBio failed"
+dotnet stubs/GFBio/bin/Debug/net10.0/GFBio.dll $DP_GFBIO_PORT > "$DP_RUN/gfbio.log" 2>&1 &
+at_exit "kill $! 2>/dev/null"
+for port in $DP_TDS_PORT $DP_GFBIO_PORT; do
+    for i in $(seq 1 100); do (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+done
 # The program's connection settings: all but the password, which the connection dialog asks for.
 export DIVERSITYWORKBENCH_SETTINGS="$DP_RUN/Connection.txt"
 printf 'Server=127.0.0.1\nPort=%s\nDatabase=DiversityProjects\nLogin=%s\nModuleAgents=DiversityAgents\n' $DP_TDS_PORT $DP_LOGIN > "$DIVERSITYWORKBENCH_SETTINGS"

@@ -6,6 +6,8 @@ dotnet build src -v q -nologo || exit 1
 source scripts/services.sh
 export MONO_IOMAP=all
 cd src/bin/Debug/net48
+# The address of the GFBio service (a setting of the program) points at its replacement.
+sed -i "s|<value>https://www.gfbio.org/</value>|<value>http://127.0.0.1:$DP_GFBIO_PORT/</value>|" DiversityProjects.exe.config
 if [ -n "$DISPLAY" ]; then
     mono DiversityProjects.exe
 else

@@ -1,3 +1,7 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml.XPath;
 namespace DiversityProjects
@@ -22,18 +26,442 @@ namespace DiversityProjects
 
         #endregion
 
+        /// <summary>
+        /// The version of the database that this client needs.
+        /// </summary>
+        public const string DatabaseVersionNeeded = "01.00.00";
+
+        private Nullable<int> _ProjectID;
+        private Setting _Setting = new Setting();
+
         public FormDiversityProjects()
         {
             InitializeComponent();
         }
 
-        private void FormDiversityProjects_FormClosing(object sender, FormClosingEventArgs e)
+        #region Start and project list
+
+        private void FormDiversityProjects_Load(object sender, EventArgs e)
         {
+            if (DiversityWorkbench.Settings.TestConnection().Length > 0 && !this.ConnectDatabase())
+                return;
+            this.InitForm();
         }
 
-        private void FormDiversityProjects_Load(object sender, System.EventArgs e)
+        /// <summary>
+        /// The connection dialog; true when it ends with a working connection.
+        /// </summary>
+        private bool ConnectDatabase()
         {
+            DiversityWorkbench.FormConnectToDatabase f = new DiversityWorkbench.FormConnectToDatabase();
+            return f.ShowDialog() == DialogResult.OK;
         }
+
+        /// <summary>
+        /// Everything that depends on the connection: the lists, the menus for the owner and for an
+        /// update, the module-related entries and the project list with its first project.
+        /// </summary>
+        private void InitForm()
+        {
+            this._ProjectID = null;
+            this.Text = "DiversityProjects - " + DiversityWorkbench.Settings.DatabaseName;
+            this.comboBoxAgentType.DataSource = this.Table("SELECT Code, DisplayText FROM ProjectAgentType_Enum ORDER BY DisplayOrder, DisplayText");
+            this.comboBoxAgentType.DisplayMember = "DisplayText";
+            this.comboBoxAgentType.ValueMember = "Code";
+            this.administrationToolStripMenuItem.Visible = this.Scalar("SELECT IS_ROLEMEMBER('db_owner')") == "1";
+            this.updateToolStripMenuItem.Visible = this.Scalar("SELECT dbo.Version()") != DatabaseVersionNeeded;
+            this.projectAgentBindingSource.Sort = "AgentSequence";
+            this.userControlModuleRelatedEntryAgent.BindToData(this.projectAgentBindingSource, "AgentName", "AgentURI");
+            this.userControlModuleRelatedEntryLicenseHolder.BindToData(this.projectLicenseBindingSource, "LicenseHolder", "LicenseHolderAgentURI");
+            this.userControlModuleRelatedEntryIPRHolder.BindToData(this.projectLicenseBindingSource, "IPRHolder", "IPRHolderAgentURI");
+            this.userControlModuleRelatedEntryCopyrightHolder.BindToData(this.projectLicenseBindingSource, "CopyrightHolder", "CopyrightHolderAgentURI");
+            this.LoadProjectList();
+        }
+
+        /// <summary>
+        /// The projects of dbo.ProjectList() by name; the one shown before stays selected, else the first.
+        /// </summary>
+        private void LoadProjectList()
+        {
+            Nullable<int> ID = this._ProjectID;
+            this.listBoxProjects.DataSource = this.Table("SELECT P.ProjectID, P.Project FROM dbo.ProjectList() AS L, Project P WHERE P.ProjectID = L.ProjectID ORDER BY P.Project");
+            this.listBoxProjects.DisplayMember = "Project";
+            this.listBoxProjects.ValueMember = "ProjectID";
+            if (ID != null)
+                this.listBoxProjects.SelectedValue = ID;
+            if (this.listBoxProjects.SelectedIndex < 0 && this.listBoxProjects.Items.Count > 0)
+                this.listBoxProjects.SelectedIndex = 0;
+            this.listBoxProjects_SelectedIndexChanged(null, null);
+        }
+
+        private void listBoxProjects_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int ID;
+            if (this.listBoxProjects.SelectedValue == null || !int.TryParse(this.listBoxProjects.SelectedValue.ToString(), out ID) || ID == this._ProjectID)
+                return;
+            this.SaveData();
+            this.LoadProject(ID);
+        }
+
+        private DataTableAdapter[] TableAdapters()
+        {
+            return new DataTableAdapter[] { this.projectTableAdapter, this.projectSettingTableAdapter, this.projectAgentTableAdapter,
+                this.projectAgentRoleTableAdapter, this.projectLicenseTableAdapter, this.projectResourceTableAdapter,
+                this.projectLabelTableAdapter, this.projectKeywordTableAdapter };
+        }
+
+        private void LoadProject(int ProjectID)
+        {
+            this._ProjectID = ProjectID;
+            foreach (DataTableAdapter A in this.TableAdapters())
+                A.Fill(this.dataSetDiversityProjects.Tables[A.Table], ProjectID);
+            this.BuildSettingTree();
+            this.listBoxAgents_SelectedIndexChanged(null, null);
+            this.listBoxLicense_SelectedIndexChanged(null, null);
+            this.listBoxResources_SelectedIndexChanged(null, null);
+        }
+
+        /// <summary>
+        /// Writes the edits of the project shown; a renamed agent's roles are read again.
+        /// </summary>
+        private void SaveData()
+        {
+            if (this._ProjectID == null)
+                return;
+            try
+            {
+                this.ValidateChildren();
+                foreach (BindingSource B in new BindingSource[] { this.projectBindingSource, this.projectSettingBindingSource, this.projectAgentBindingSource,
+                    this.projectAgentRoleBindingSource, this.projectLicenseBindingSource, this.projectResourceBindingSource, this.projectLabelBindingSource, this.projectKeywordBindingSource })
+                    B.EndEdit();
+                bool AgentsChanged = this.dataSetDiversityProjects.Tables["ProjectAgent"].GetChanges(DataRowState.Modified) != null;
+                foreach (DataTableAdapter A in this.TableAdapters())
+                    A.Update(this.dataSetDiversityProjects.Tables[A.Table]);
+                if (AgentsChanged)
+                    this.projectAgentRoleTableAdapter.Fill(this.dataSetDiversityProjects.Tables["ProjectAgentRole"], (int)this._ProjectID);
+            }
+            catch (Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                MessageBox.Show(ex.Message, "Saving failed");
+            }
+        }
+
+        private void FormDiversityProjects_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.SaveData();
+        }
+
+        private DataTable Table(string SQL, params object[] Parameters)
+        {
+            DataTable dt = new DataTable();
+            using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
+            {
+                for (int i = 0; i < Parameters.Length; i += 2)
+                    ad.SelectCommand.Parameters.AddWithValue((string)Parameters[i], Parameters[i + 1] ?? DBNull.Value);
+                ad.Fill(dt);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Runs SQL with name/value pairs as parameters; the first value of the result as text ("" for none).
+        /// </summary>
+        private string Scalar(string SQL, params object[] Parameters)
+        {
+            using (SqlConnection con = new SqlConnection(DiversityWorkbench.Settings.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(SQL, con))
+            {
+                for (int i = 0; i < Parameters.Length; i += 2)
+                    cmd.Parameters.AddWithValue((string)Parameters[i], Parameters[i + 1] ?? DBNull.Value);
+                con.Open();
+                object o = cmd.ExecuteScalar();
+                return o == null ? "" : o.ToString();
+            }
+        }
+
+        /// <summary>
+        /// The current row of a binding source, null when there is none.
+        /// </summary>
+        private static DataRow Current(BindingSource Source)
+        {
+            DataRowView R = Source.Current as DataRowView;
+            return R == null ? null : R.Row;
+        }
+
+        private DataTable DataTable(string Name)
+        {
+            return this.dataSetDiversityProjects.Tables[Name];
+        }
+
+        #endregion
+
+        #region Settings
+
+        private void BuildSettingTree()
+        {
+            TreeView Tree = this.treeViewSettings;
+            this._Setting.ResetSettingHierarchy();
+            this._Setting.BuildHierarchyTree(ref Tree, this._ProjectID, false);
+            this.treeViewSettings.ExpandAll();
+            this.treeViewSettings_AfterSelect(null, null);
+        }
+
+        private Nullable<int> SelectedSettingID()
+        {
+            if (this.treeViewSettings.SelectedNode == null)
+                return null;
+            return (int)((DataRow)this.treeViewSettings.SelectedNode.Tag)["SettingID"];
+        }
+
+        /// <summary>
+        /// A setting that the project holds shows its value box and save button.
+        /// </summary>
+        private void treeViewSettings_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            Nullable<int> ID = this.SelectedSettingID();
+            int Position = ID == null ? -1 : this.projectSettingBindingSource.Find("SettingID", ID);
+            if (Position >= 0)
+                this.projectSettingBindingSource.Position = Position;
+            this.labelSettingValue.Visible = this.textBoxSettingValue.Visible = this.buttonSettingValueSave.Visible = Position >= 0;
+        }
+
+        private void SelectSetting(int SettingID)
+        {
+            foreach (TreeNode N in this.treeViewSettings.Nodes.Cast<TreeNode>().SelectMany(n => this.Descendants(n)))
+                if ((int)((DataRow)N.Tag)["SettingID"] == SettingID)
+                    this.treeViewSettings.SelectedNode = N;
+        }
+
+        private System.Collections.Generic.IEnumerable<TreeNode> Descendants(TreeNode N)
+        {
+            return new TreeNode[] { N }.Concat(N.Nodes.Cast<TreeNode>().SelectMany(n => this.Descendants(n)));
+        }
+
+        private void toolStripButtonSettingAdd_Click(object sender, EventArgs e)
+        {
+            if (this._ProjectID == null)
+                return;
+            FormSettings f = new FormSettings(this._ProjectID, null);
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedSettingID() == null)
+                return;
+            int ID = (int)f.SelectedSettingID();
+            if (this.projectSettingBindingSource.Find("SettingID", ID) < 0)
+            {
+                this.DataTable("ProjectSetting").Rows.Add(this._ProjectID, ID);
+                this.SaveData();
+                this.BuildSettingTree();
+            }
+            this.SelectSetting(ID);
+        }
+
+        private void toolStripButtonSettingRemove_Click(object sender, EventArgs e)
+        {
+            Nullable<int> ID = this.SelectedSettingID();
+            int Position = ID == null ? -1 : this.projectSettingBindingSource.Find("SettingID", ID);
+            if (Position < 0)
+                return;
+            this.projectSettingBindingSource.RemoveAt(Position);
+            this.SaveData();
+            this.BuildSettingTree();
+        }
+
+        /// <summary>
+        /// The settings of another project that this project lacks are copied with their values.
+        /// </summary>
+        private void toolStripButtonSettingCopy_Click(object sender, EventArgs e)
+        {
+            if (this._ProjectID == null)
+                return;
+            DataTable Projects = ((DataTable)this.listBoxProjects.DataSource).Copy();
+            foreach (DataRow R in Projects.Select("ProjectID = " + this._ProjectID))
+                Projects.Rows.Remove(R);
+            FormSettings f = new FormSettings(null, Projects);
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedProjectID() == null)
+                return;
+            this.SaveData();
+            this.Scalar("INSERT INTO ProjectSetting (ProjectID, SettingID, Value) SELECT @Target, S.SettingID, S.Value FROM ProjectSetting S " +
+                "WHERE S.ProjectID = @Source AND S.SettingID NOT IN (SELECT T.SettingID FROM ProjectSetting T WHERE T.ProjectID = @Target)",
+                "@Target", this._ProjectID, "@Source", f.SelectedProjectID());
+            this.LoadProject((int)this._ProjectID);
+        }
+
+        private void toolStripButtonSettingEdit_Click(object sender, EventArgs e)
+        {
+            new FormSettings(null, null).ShowDialog();
+            this.BuildSettingTree();
+        }
+
+        private void textBoxSettingValue_Leave(object sender, EventArgs e)
+        {
+            this.SaveData();
+        }
+
+        private void buttonSettingValueSave_Click(object sender, EventArgs e)
+        {
+            this.SaveData();
+        }
+
+        #endregion
+
+        #region Agents
+
+        /// <summary>
+        /// The roles list shows the roles of the selected agent only.
+        /// </summary>
+        private void listBoxAgents_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataRow R = Current(this.projectAgentBindingSource);
+            this.projectAgentRoleBindingSource.Filter = R == null ? "AgentName IS NULL" : "AgentName = '" + R["AgentName"].ToString().Replace("'", "''") + "'";
+        }
+
+        private DataRow[] AgentsInSequence()
+        {
+            return this.DataTable("ProjectAgent").Select("", "AgentSequence");
+        }
+
+        private void SelectAgent(string AgentName)
+        {
+            this.SaveData();
+            this.projectAgentBindingSource.Position = this.projectAgentBindingSource.Find("AgentName", AgentName);
+            this.listBoxAgents_SelectedIndexChanged(null, null);
+        }
+
+        private void toolStripButtonAgentNew_Click(object sender, EventArgs e)
+        {
+            if (this._ProjectID == null)
+                return;
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("New agent", "Please enter the name of the agent", "");
+            if (f.ShowDialog() != DialogResult.OK || f.String.Length == 0)
+                return;
+            DataRow R = this.DataTable("ProjectAgent").NewRow();
+            R["ProjectID"] = this._ProjectID;
+            R["AgentName"] = f.String;
+            R["AgentSequence"] = this.AgentsInSequence().Length + 1;
+            this.DataTable("ProjectAgent").Rows.Add(R);
+            this.SelectAgent(f.String);
+        }
+
+        private void toolStripButtonAgentDelete_Click(object sender, EventArgs e)
+        {
+            DataRow R = Current(this.projectAgentBindingSource);
+            if (R == null)
+                return;
+            foreach (DataRow Role in this.DataTable("ProjectAgentRole").Select("AgentName = '" + R["AgentName"].ToString().Replace("'", "''") + "'"))
+                Role.Delete();
+            R.Delete();
+            this.SaveData();
+            this.listBoxAgents_SelectedIndexChanged(null, null);
+        }
+
+        /// <summary>
+        /// Puts the selected agent first or last and numbers the sequence anew.
+        /// </summary>
+        private void MoveAgent(bool ToTop)
+        {
+            DataRow Selected = Current(this.projectAgentBindingSource);
+            if (Selected == null)
+                return;
+            string Name = Selected["AgentName"].ToString();
+            System.Collections.Generic.List<DataRow> Agents = this.AgentsInSequence().Where(r => r != Selected).ToList();
+            Agents.Insert(ToTop ? 0 : Agents.Count, Selected);
+            for (int i = 0; i < Agents.Count; i++)
+                Agents[i]["AgentSequence"] = i + 1;
+            this.SelectAgent(Name);
+        }
+
+        private void toolStripButtonAgentMoveToTop_Click(object sender, EventArgs e)
+        {
+            this.MoveAgent(true);
+        }
+
+        private void toolStripButtonAgentMoveToBase_Click(object sender, EventArgs e)
+        {
+            this.MoveAgent(false);
+        }
+
+        /// <summary>
+        /// Picks one of the roles the database defines that the agent does not have yet.
+        /// </summary>
+        private void toolStripButtonRolesAdd_Click(object sender, EventArgs e)
+        {
+            DataRow Agent = Current(this.projectAgentBindingSource);
+            if (Agent == null)
+                return;
+            DataTable Roles = this.Table("SELECT Code, DisplayText FROM ProjectAgentRole_Enum WHERE Code NOT IN " +
+                "(SELECT AgentRole FROM ProjectAgentRole WHERE ProjectID = @ProjectID AND AgentName = @AgentName) ORDER BY DisplayOrder, DisplayText",
+                "@ProjectID", this._ProjectID, "@AgentName", Agent["AgentName"]);
+            DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList(Roles, "DisplayText", "Code", "Role", "Please select the role of the agent");
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedValue.Length == 0)
+                return;
+            this.DataTable("ProjectAgentRole").Rows.Add(this._ProjectID, Agent["AgentName"], f.SelectedValue);
+            this.SaveData();
+        }
+
+        private void toolStripButtonRolesDelete_Click(object sender, EventArgs e)
+        {
+            DataRow Role = Current(this.projectAgentRoleBindingSource);
+            if (Role == null)
+                return;
+            Role.Delete();
+            this.SaveData();
+        }
+
+        #endregion
+
+        #region Connection
+
+        private void databaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SaveData();
+            if (this.ConnectDatabase())
+                this.InitForm();
+        }
+
+        /// <summary>
+        /// The DiversityAgents database for the module-related entries, chosen among the databases
+        /// of the server and kept in the settings.
+        /// </summary>
+        private void moduleConnectionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DataTable Databases = this.Table("SELECT name FROM sys.databases ORDER BY name");
+            DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList(Databases, "name", "name", "Module connections", "Please select the DiversityAgents database");
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedValue.Length == 0)
+                return;
+            DiversityWorkbench.Settings.ModuleDatabaseAgents = f.SelectedValue;
+            DiversityWorkbench.Settings.Save();
+        }
+
+        /// <summary>
+        /// Takes over the user settings of the previous version of the program.
+        /// </summary>
+        private void transferPreviousSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.Upgrade();
+            Properties.Settings.Default.Save();
+            GFBio.SettingsGFBio.Default.Upgrade();
+            GFBio.SettingsGFBio.Default.Save();
+        }
+
+        private void quitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        #endregion
+
+        #region Import
+
+        private void gFBioToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SaveData();
+            GFBio.FormGFBioImport f = new GFBio.FormGFBioImport();
+            f.ShowDialog();
+            if (f.DataImported())
+                this.LoadProjectList();
+        }
+
+        #endregion
 
         private void agentToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
@@ -48,10 +476,6 @@ namespace DiversityProjects
         }
 
         private void buttonLicenseURI_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void buttonSettingValueSave_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -72,10 +496,6 @@ namespace DiversityProjects
         }
 
         private void comboBoxLicenseType_DropDown(object sender, System.EventArgs e)
-        {
-        }
-
-        private void databaseToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -123,10 +543,6 @@ namespace DiversityProjects
         {
         }
 
-        private void gFBioToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void iDsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
@@ -159,10 +575,6 @@ namespace DiversityProjects
         {
         }
 
-        private void listBoxAgents_SelectedIndexChanged(object sender, System.EventArgs e)
-        {
-        }
-
         private void listBoxLicense_SelectedIndexChanged(object sender, System.EventArgs e)
         {
         }
@@ -179,15 +591,7 @@ namespace DiversityProjects
         {
         }
 
-        private void moduleConnectionsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void projectToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void quitToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -216,26 +620,6 @@ namespace DiversityProjects
         }
 
         private void stableIdentifierToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void textBoxSettingValue_Leave(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonAgentDelete_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonAgentMoveToBase_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonAgentMoveToTop_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonAgentNew_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -279,47 +663,11 @@ namespace DiversityProjects
         {
         }
 
-        private void toolStripButtonRolesAdd_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonRolesDelete_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonSettingAdd_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonSettingCopy_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonSettingEdit_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonSettingRemove_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void transferPreviousSettingsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void treeViewSettings_AfterSelect(object sender, TreeViewEventArgs e)
-        {
-        }
-
         private void updateClientToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
         private void updateDatabaseToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void listBoxProjects_SelectedIndexChanged(object sender, System.EventArgs e)
         {
         }
 

@@ -29,6 +29,16 @@ namespace DiversityProjects.GFBio
             set { this["IPR"] = value; }
         }
 
+        /// <summary>
+        /// The address of the GFBio service.
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("https://www.gfbio.org/")]
+        public string ServiceAddress
+        {
+            get { return (string)this["ServiceAddress"]; }
+        }
+
         [UserScopedSetting]
         public string LicenseHolder
         {

@@ -30,6 +30,22 @@ namespace DiversityWorkbench
                 ";User ID=" + DatabaseUser + ";Password=" + Password + ";Encrypt=false";
         }
 
+        /// <summary>"" when a connection with the current values works, else the error.</summary>
+        public static string TestConnection()
+        {
+            if (DatabaseName.Length == 0) return "No database given";
+            try
+            {
+                using (System.Data.SqlClient.SqlConnection con = new System.Data.SqlClient.SqlConnection(ConnectionString))
+                    con.Open();
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
+
         public static string SettingsFile
         {
             get

@@ -60,12 +60,13 @@ namespace DiversityWorkbench.UserControls
             this.textBoxValue.DataBindings.Clear();
             this.textBoxURI.DataBindings.Clear();
             this.textBoxValue.DataBindings.Add("Text", Source, DisplayColumn, true);
-            this.textBoxURI.DataBindings.Add("Text", Source, URIColumn, true);
+            this.textBoxURI.DataBindings.Add("Text", Source, URIColumn, true, DataSourceUpdateMode.Never);
         }
 
-        private DataRowView CurrentRow()
+        private DataRow CurrentRow()
         {
-            return this._Source == null ? null : this._Source.Current as DataRowView;
+            DataRowView R = this._Source == null ? null : this._Source.Current as DataRowView;
+            return R == null ? null : R.Row;
         }
 
         /// <summary>The agents of the DiversityAgents database: AgentID, DisplayText and URI.</summary>
@@ -84,7 +85,7 @@ namespace DiversityWorkbench.UserControls
 
         private void buttonRemoteValues_Click(object sender, EventArgs e)
         {
-            DataRowView R = this.CurrentRow();
+            DataRow R = this.CurrentRow();
             if (R == null) return;
             if (Settings.ModuleDatabaseAgents.Length == 0)
             {
@@ -107,7 +108,7 @@ namespace DiversityWorkbench.UserControls
 
         private void buttonDeleteURI_Click(object sender, EventArgs e)
         {
-            DataRowView R = this.CurrentRow();
+            DataRow R = this.CurrentRow();
             if (R == null) return;
             R[this._URIColumn] = DBNull.Value;
             this._Source.EndEdit();

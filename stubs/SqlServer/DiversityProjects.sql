@@ -146,6 +146,10 @@ CREATE FUNCTION is_rolemember(role text) RETURNS int LANGUAGE sql STABLE AS $$
 CREATE FUNCTION textplus(a text, b text) RETURNS text LANGUAGE sql IMMUTABLE AS $$ SELECT a || b $$;
 CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textplus);
 
+-- The databases of the server.
+CREATE SCHEMA sys;
+CREATE VIEW sys.databases AS SELECT datname::varchar AS name FROM pg_database WHERE NOT datistemplate AND datallowconn;
+
 -- The version of the database.
 CREATE FUNCTION Version() RETURNS varchar LANGUAGE sql IMMUTABLE AS $$ SELECT '01.00.00'::varchar $$;
 

@@ -36,10 +36,12 @@ namespace DiversityProjects.Tests
             Assert.Empty(queue);
         }
 
-        /// <summary>The texts of a form's labels and text boxes (a message box's message among them).</summary>
+        /// <summary>The texts of a form's labels and text boxes, and the message of Mono's message box.</summary>
         public static string Texts(Control c)
         {
-            return string.Join(" ", All<Control>(c).Where(x => x is Label || x is TextBoxBase).Select(x => x.Text)) + " " + c.Text;
+            FieldInfo Message = c.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return string.Join(" ", All<Control>(c).Where(x => x is Label || x is TextBoxBase).Select(x => x.Text)) + " " + c.Text +
+                (Message == null ? "" : " " + Message.GetValue(c));
         }
 
         public static IEnumerable<T> All<T>(Control Parent) where T : Control
@@ -100,7 +102,17 @@ namespace DiversityProjects.Tests
         /// <summary>The tool strip or menu item of that name.</summary>
         public static ToolStripItem Item(Form f, string Name)
         {
-            return All<ToolStrip>(f).SelectMany(ts => ts.Items.Find(Name, true)).First();
+            return All<ToolStrip>(f).SelectMany(ts => Items(ts.Items)).First(i => i.Name == Name);
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection Items)
+        {
+            foreach (ToolStripItem i in Items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem d)
+                    foreach (ToolStripItem x in Ui.Items(d.DropDownItems)) yield return x;
+            }
         }
 
         public static T Field<T>(object Form, string Name)
