@@ -450,6 +450,193 @@ namespace DiversityProjects
 
         #endregion
 
+        #region Licenses
+
+        private void listBoxLicense_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            bool Selected = Current(this.projectLicenseBindingSource) != null;
+            this.groupBoxLicense.Enabled = this.tableLayoutPanelLicense.Enabled = Selected;
+            this.groupBoxIPR.Enabled = this.groupBoxCopyright.Enabled = this.groupBoxLicenseNotes.Enabled = Selected;
+        }
+
+        private void toolStripButtonLicenseAdd_Click(object sender, EventArgs e)
+        {
+            if (this._ProjectID == null)
+                return;
+            this.SaveData();
+            int ID = this.DataTable("ProjectLicense").Rows.Cast<DataRow>().Select(r => (int)r["LicenseID"]).DefaultIfEmpty(0).Max() + 1;
+            this.DataTable("ProjectLicense").Rows.Add(this._ProjectID, ID);
+            this.SaveData();
+            this.projectLicenseBindingSource.Position = this.projectLicenseBindingSource.Find("LicenseID", ID);
+            this.listBoxLicense_SelectedIndexChanged(null, null);
+        }
+
+        private void toolStripButtonLicenseRemove_Click(object sender, EventArgs e)
+        {
+            this.DeleteCurrent(this.projectLicenseBindingSource);
+            this.listBoxLicense_SelectedIndexChanged(null, null);
+        }
+
+        private void buttonLicenseURI_Click(object sender, EventArgs e)
+        {
+            DataRow R = Current(this.projectLicenseBindingSource);
+            if (R == null)
+                return;
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("License", "Please enter the web address of the license", R["LicenseURI"].ToString());
+            if (f.ShowDialog() != DialogResult.OK)
+                return;
+            this.textBoxLicenseURI.Text = f.String;
+            this.SaveData();
+        }
+
+        /// <summary>
+        /// The values of the column already used in the licenses of the database.
+        /// </summary>
+        private void FillWithUsedValues(ComboBox Box, string Column)
+        {
+            string Text = Box.Text;
+            Box.Items.Clear();
+            foreach (DataRow R in this.Table("SELECT DISTINCT [" + Column + "] FROM ProjectLicense WHERE [" + Column + "] <> '' ORDER BY [" + Column + "]").Rows)
+                Box.Items.Add(R[0].ToString());
+            Box.Text = Text;
+        }
+
+        private void comboBoxLicenseContext_DropDown(object sender, EventArgs e)
+        {
+            this.FillWithUsedValues(this.comboBoxLicenseContext, "Context");
+        }
+
+        private void comboBoxLicenseType_DropDown(object sender, EventArgs e)
+        {
+            this.FillWithUsedValues(this.comboBoxLicenseType, "LicenseType");
+        }
+
+        #endregion
+
+        #region Resources, label and keywords
+
+        /// <summary>
+        /// Adds a row of the project with its value in Column, unless the value is empty or there;
+        /// then saves and selects it.
+        /// </summary>
+        private void AddRow(BindingSource Source, string Column, string Value)
+        {
+            if (this._ProjectID == null || Value.Length == 0)
+                return;
+            DataTable Table = this.DataTable(Source.DataMember);
+            if (Source.Find(Column, Value) < 0)
+            {
+                DataRow R = Table.NewRow();
+                R["ProjectID"] = this._ProjectID;
+                R[Column] = Value;
+                Table.Rows.Add(R);
+                this.SaveData();
+            }
+            Source.Position = Source.Find(Column, Value);
+        }
+
+        private void DeleteCurrent(BindingSource Source)
+        {
+            DataRow R = Current(Source);
+            if (R == null)
+                return;
+            R.Delete();
+            this.SaveData();
+        }
+
+        private void listBoxResources_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataRow R = Current(this.projectResourceBindingSource);
+            this.tableLayoutPanelResources.Enabled = this.toolStripButtonResourceOpen.Visible = R != null;
+            string URI = R == null ? "" : R["URI"].ToString();
+            string[] Images = { ".png", ".jpg", ".jpeg", ".gif", ".bmp", ".tif", ".tiff" };
+            if (System.IO.File.Exists(URI) && Images.Contains(System.IO.Path.GetExtension(URI).ToLowerInvariant()))
+                this.pictureBoxResource.ImageLocation = URI;
+            else
+                this.pictureBoxResource.Image = null;
+        }
+
+        private void toolStripButtonResourcesNew_Click(object sender, EventArgs e)
+        {
+            this.openFileDialog.FileName = "";
+            this.openFileDialog.InitialDirectory = Properties.Settings.Default.ResourcesDirectory;
+            if (this.openFileDialog.ShowDialog() == DialogResult.OK)
+                this.AddRow(this.projectResourceBindingSource, "URI", this.openFileDialog.FileName);
+            this.listBoxResources_SelectedIndexChanged(null, null);
+        }
+
+        private void toolStripButtonResourceAddLink_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("Link", "Please enter the web address of the resource", "");
+            if (f.ShowDialog() == DialogResult.OK)
+                this.AddRow(this.projectResourceBindingSource, "URI", f.String);
+            this.listBoxResources_SelectedIndexChanged(null, null);
+        }
+
+        private void toolStripButtonResourcesDelete_Click(object sender, EventArgs e)
+        {
+            DataRow R = Current(this.projectResourceBindingSource);
+            if (R == null || MessageBox.Show("Do you really want to remove the resource\r\n" + R["URI"] + "?", "Remove resource", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            this.DeleteCurrent(this.projectResourceBindingSource);
+            this.listBoxResources_SelectedIndexChanged(null, null);
+        }
+
+        /// <summary>
+        /// Opens the resource with the system's handler.
+        /// </summary>
+        private void toolStripButtonResourceOpen_Click(object sender, EventArgs e)
+        {
+            DataRow R = Current(this.projectResourceBindingSource);
+            if (R == null)
+                return;
+            OpenWithSystem(R["URI"].ToString());
+        }
+
+        /// <summary>
+        /// Opens a file or web address with the system's handler (xdg-open where there is no shell).
+        /// </summary>
+        public static void OpenWithSystem(string Target)
+        {
+            try
+            {
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + Target.Replace("\"", "\\\"") + "\"");
+                else
+                    System.Diagnostics.Process.Start(Target);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Target);
+            }
+        }
+
+        private void toolStripButtonLabelAdd_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("Label", "Please enter the label", "");
+            if (f.ShowDialog() == DialogResult.OK)
+                this.AddRow(this.projectLabelBindingSource, "Label", f.String);
+        }
+
+        private void toolStripButtonLabelDelete_Click(object sender, EventArgs e)
+        {
+            this.DeleteCurrent(this.projectLabelBindingSource);
+        }
+
+        private void toolStripButtonKeywordsAdd_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("Keyword", "Please enter the keyword", "");
+            if (f.ShowDialog() == DialogResult.OK)
+                this.AddRow(this.projectKeywordBindingSource, "Keyword", f.String);
+        }
+
+        private void toolStripButtonKeywordsDelete_Click(object sender, EventArgs e)
+        {
+            this.DeleteCurrent(this.projectKeywordBindingSource);
+        }
+
+        #endregion
+
         #region Import
 
         private void gFBioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -475,10 +662,6 @@ namespace DiversityProjects
         {
         }
 
-        private void buttonLicenseURI_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void changePasswordToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
@@ -488,14 +671,6 @@ namespace DiversityProjects
         }
 
         private void clearErrorlogToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void comboBoxLicenseContext_DropDown(object sender, System.EventArgs e)
-        {
-        }
-
-        private void comboBoxLicenseType_DropDown(object sender, System.EventArgs e)
         {
         }
 
@@ -575,14 +750,6 @@ namespace DiversityProjects
         {
         }
 
-        private void listBoxLicense_SelectedIndexChanged(object sender, System.EventArgs e)
-        {
-        }
-
-        private void listBoxResources_SelectedIndexChanged(object sender, System.EventArgs e)
-        {
-        }
-
         private void loginsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
@@ -620,46 +787,6 @@ namespace DiversityProjects
         }
 
         private void stableIdentifierToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonKeywordsAdd_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonKeywordsDelete_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonLabelAdd_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonLabelDelete_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonLicenseAdd_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonLicenseRemove_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonResourceAddLink_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonResourceOpen_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonResourcesDelete_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void toolStripButtonResourcesNew_Click(object sender, System.EventArgs e)
         {
         }
 

@@ -85,7 +85,7 @@ namespace DiversityProjects.Tests
         /// <summary>Raises a control's event as the user's action would, e.g. Raise(box, "OnLeave").</summary>
         public static void Raise(Control c, string Method, EventArgs e = null)
         {
-            typeof(Control).GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
+            c.GetType().GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
         }
 
         public static TreeNode Node(TreeNodeCollection Nodes, string Text)
