@@ -7,7 +7,7 @@ export MONO_IOMAP=all
 log=$(mktemp)
 source scripts/services.sh
 source scripts/xvfb.sh
-dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
+timeout 1800 dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
 line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
 if [ -z "$line" ]; then
     echo "0 passed, 1 failed"

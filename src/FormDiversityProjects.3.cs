@@ -4,6 +4,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.XPath;
+using DiversityProjects.Export;
+using DiversityWorkbench.Forms;
 namespace DiversityProjects
 {
     /// <summary>
@@ -637,6 +639,119 @@ namespace DiversityProjects
 
         #endregion
 
+        #region Data
+
+        private void exportWizardToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (this._ProjectID == null)
+                return;
+            this.SaveData();
+            new FormExportWizard((int)this._ProjectID).ShowDialog();
+        }
+
+        /// <summary>
+        /// Every table of the database into TABLE.csv in a chosen folder: a header line, then the
+        /// rows, tab-separated as bcp writes them.
+        /// </summary>
+        private void exportDatabaseAsCsvbcpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog f = new FolderBrowserDialog();
+            f.Description = "Please select the folder for the csv files";
+            if (f.ShowDialog() != DialogResult.OK || f.SelectedPath.Length == 0)
+                return;
+            this.SaveData();
+            int Rows = 0;
+            DataTable Tables = this.Table("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE' AND TABLE_SCHEMA = 'dbo' ORDER BY TABLE_NAME");
+            foreach (DataRow T in Tables.Rows)
+            {
+                DataTable dt = this.Table("SELECT * FROM [" + T[0] + "]");
+                using (System.IO.StreamWriter W = new System.IO.StreamWriter(System.IO.Path.Combine(f.SelectedPath, T[0] + ".csv")))
+                {
+                    W.WriteLine(string.Join("\t", dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
+                    foreach (DataRow R in dt.Rows)
+                        W.WriteLine(FormExportWizard.Line(R));
+                }
+                Rows += dt.Rows.Count;
+            }
+            MessageBox.Show(Tables.Rows.Count + " tables with " + Rows + " rows exported to " + f.SelectedPath, "Export");
+        }
+
+        /// <summary>
+        /// The grid editor on the rows of a table of the current project; afterwards the project reloads.
+        /// </summary>
+        private void EditTable(string Table)
+        {
+            if (this._ProjectID == null)
+                return;
+            this.SaveData();
+            new FormTableEditor(Table, "ProjectID", this._ProjectID).ShowDialog();
+            this.LoadProject((int)this._ProjectID);
+        }
+
+        private void projectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("Project");
+        }
+
+        private void agentToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectAgent");
+        }
+
+        private void descriptorsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectDescriptor");
+        }
+
+        private void iDsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectIdentifier");
+        }
+
+        private void iPRToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectLicense");
+        }
+
+        private void labelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectLabel");
+        }
+
+        private void keywordsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectKeyword");
+        }
+
+        private void referencesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectReference");
+        }
+
+        private void resourcesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.EditTable("ProjectResource");
+        }
+
+        private void backupDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog f = new SaveFileDialog();
+            f.FileName = DiversityWorkbench.Settings.DatabaseName + ".bak";
+            if (f.ShowDialog() != DialogResult.OK)
+                return;
+            try
+            {
+                this.Scalar("BACKUP DATABASE [" + DiversityWorkbench.Settings.DatabaseName + "] TO DISK = @File", "@File", f.FileName);
+                MessageBox.Show("The database was backed up to " + f.FileName, "Backup");
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message, "Backup failed");
+            }
+        }
+
+        #endregion
+
         #region Import
 
         private void gFBioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -650,15 +765,7 @@ namespace DiversityProjects
 
         #endregion
 
-        private void agentToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void applicationsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void backupDatabaseToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -682,10 +789,6 @@ namespace DiversityProjects
         {
         }
 
-        private void descriptorsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void documentationToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
@@ -702,27 +805,11 @@ namespace DiversityProjects
         {
         }
 
-        private void exportDatabaseAsCsvbcpToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void exportWizardToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void feedbackHistoryToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
         private void feedbackToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void iDsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void iPRToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -742,14 +829,6 @@ namespace DiversityProjects
         {
         }
 
-        private void keywordsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void labelToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void loginsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
@@ -758,23 +837,11 @@ namespace DiversityProjects
         {
         }
 
-        private void projectToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void referencesToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void renameDatabaseToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
         private void resourcesDirectoryToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void resourcesToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 

@@ -216,6 +216,8 @@ public partial class Session
             string verb = statement.TrimStart().Split(' ', '\n', '\r', '\t', '(')[0].ToUpperInvariant();
             ushort curCmd = verb switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, "SELECT" => 0xC1, "WITH" => 0xC1, _ => 0xE0 };
             bool savepoint = _Transaction != null;
+            // The catalog gives the names of tables and columns in lower case: spelled as the scripts spell them.
+            bool catalog = System.Text.RegularExpressions.Regex.IsMatch(statement, @"information_schema|\bsys\.", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             try
             {
                 if (savepoint) Run("SAVEPOINT tds_statement");
@@ -241,7 +243,11 @@ public partial class Session
                         while (reader.Read())
                         {
                             for (int i = 0; i < values.Length; i++)
+                            {
                                 values[i] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                                if (catalog && values[i] is string name && Translator.SchemaSpelling.TryGetValue(name, out string spelled))
+                                    values[i] = spelled;
+                            }
                             _Out.Row(columns, values);
                             rows++;
                         }

@@ -65,11 +65,7 @@ namespace DiversityProjects.Tests
             {
                 MainWindowTests.SelectProject(f, A);
                 TestDatabase.Find<TabControl>(f, "tabControlSettingsAgentsResources").SelectedIndex = 3;
-                MainWindowTests.Click(f, "toolStripButtonResourcesNew", d =>
-                {
-                    Ui.All<ComboBox>(d).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = File;
-                    Ui.Click("Open")(d);
-                });
+                MainWindowTests.Click(f, "toolStripButtonResourcesNew", Ui.File(File, "Open"));
                 MainWindowTests.Click(f, "toolStripButtonResourceAddLink", Ui.Enter("https://example.org/report.pdf"));
                 Assert.Equal(2, TestDatabase.Scalar("SELECT COUNT(*) FROM ProjectResource WHERE ProjectID = @P", "@P", ID));
                 Assert.True(Ui.Item(f, "toolStripButtonResourceOpen").Visible);

@@ -13,25 +13,34 @@ namespace DiversityProjects.Tests
     /// </summary>
     static class Ui
     {
+        /// <summary>The number of Answer calls running; only the innermost answers dialogs.</summary>
+        private static int Running;
+
         public static void Answer(Action Action, params Action<Form>[] Answers)
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(Answers);
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             List<string> unexpected = new List<string>();
+            int Level = ++Running;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
+                if (Level != Running) return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
                     seen.Add(f);
-                    if (queue.Count > 0) queue.Dequeue()(f);
+                    if (queue.Count > 0)
+                    {
+                        Action<Form> Answer = queue.Dequeue();
+                        f.BeginInvoke(new Action(() => Answer(f)));
+                    }
                     else { unexpected.Add(f.Text + " " + Texts(f)); f.DialogResult = DialogResult.Cancel; f.Close(); }
                 }
             };
             timer.Start();
             try { Action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); Running--; }
             Assert.Empty(unexpected);
             Assert.Empty(queue);
         }
@@ -73,6 +82,27 @@ namespace DiversityProjects.Tests
                 List<string> Texts = l.Items.Cast<object>().Select(l.GetItemText).ToList();
                 Assert.True(Texts.Contains(Text), Text + " is not among " + string.Join(", ", Texts));
                 l.SelectedIndex = Texts.IndexOf(Text);
+                Click("OK")(f);
+            };
+        }
+
+        /// <summary>Answers Mono's file dialog with the path and its Open or Save button.</summary>
+        public static Action<Form> File(string Path, string Button)
+        {
+            return f =>
+            {
+                All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path;
+                Click(Button)(f);
+            };
+        }
+
+        /// <summary>Answers Mono's folder dialog with the folder.</summary>
+        public static Action<Form> Folder(string Path)
+        {
+            return f =>
+            {
+                object Dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                Dialog.GetType().GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Dialog, Path);
                 Click("OK")(f);
             };
         }
