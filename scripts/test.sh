@@ -8,6 +8,7 @@ log=$(mktemp)
 source scripts/services.sh
 source scripts/xvfb.sh
 timeout 1800 dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
+rc=${PIPESTATUS[0]}
 line=$(grep -E "Failed: +[0-9]+, Passed: +[0-9]+" "$log" | tail -1)
 if [ -z "$line" ]; then
     echo "0 passed, 1 failed"
@@ -15,5 +16,7 @@ if [ -z "$line" ]; then
 fi
 failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+),.*/\1/')
 passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+),.*/\1/')
+# A run that ended otherwise than by its tests (a crash, the time-out) counts as a failure.
+[ "$rc" != "0" ] && [ "$failed" = "0" ] && failed=1
 echo "$passed passed, $failed failed"
 [ "$failed" = "0" ]

@@ -553,7 +553,7 @@ namespace DiversityProjects
             string URI = R == null ? "" : R["URI"].ToString();
             string[] Images = { ".png", ".jpg", ".jpeg", ".gif", ".bmp", ".tif", ".tiff" };
             if (System.IO.File.Exists(URI) && Images.Contains(System.IO.Path.GetExtension(URI).ToLowerInvariant()))
-                this.pictureBoxResource.ImageLocation = URI;
+                this.pictureBoxResource.Load(URI);
             else
                 this.pictureBoxResource.Image = null;
         }
@@ -752,6 +752,217 @@ namespace DiversityProjects
 
         #endregion
 
+        #region Administration
+
+        /// <summary>
+        /// Asks for a password, shown masked; null when cancelled.
+        /// </summary>
+        private static string AskPassword(string Text)
+        {
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("Change password", Text, "");
+            f.textBox.UseSystemPasswordChar = true;
+            return f.ShowDialog() == DialogResult.OK ? f.String : null;
+        }
+
+        private void changePasswordToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string Old = AskPassword("Please enter your current password");
+            string New = Old == null ? null : AskPassword("Please enter the new password");
+            string Repeated = New == null ? null : AskPassword("Please enter the new password again");
+            if (Repeated == null)
+                return;
+            if (New != Repeated)
+            {
+                MessageBox.Show("The new passwords differ. The password was not changed.", "Change password");
+                return;
+            }
+            try
+            {
+                this.Scalar("EXEC sp_password @old = @Old, @new = @New", "@Old", Old, "@New", New);
+                DiversityWorkbench.Settings.Password = New;
+                SqlConnection.ClearAllPools();
+                MessageBox.Show("The password was changed.", "Change password");
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message, "Change password");
+            }
+        }
+
+        /// <summary>
+        /// An HTML file of the tables and their columns with type, nullable and description.
+        /// </summary>
+        private void documentationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog f = new SaveFileDialog();
+            f.FileName = DiversityWorkbench.Settings.DatabaseName + ".htm";
+            f.Filter = "HTML files (*.htm)|*.htm";
+            if (f.ShowDialog() != DialogResult.OK)
+                return;
+            Func<object, string> H = o => System.Net.WebUtility.HtmlEncode(o.ToString());
+            System.Text.StringBuilder Html = new System.Text.StringBuilder("<html><head><title>" + H(DiversityWorkbench.Settings.DatabaseName) + "</title></head><body>\r\n<h1>" + H(DiversityWorkbench.Settings.DatabaseName) + "</h1>\r\n");
+            foreach (DataRow R in FormDatabaseTools.DtDescriptions().Rows)
+            {
+                if (R["Column"].ToString().Length == 0)
+                    Html.Append((Html.ToString().Contains("<table") ? "</table>\r\n" : "") + "<h2>" + H(R["Table"]) + "</h2>\r\n<p>" + H(R["Description"]) +
+                        "</p>\r\n<table border=\"1\"><tr><th>Column</th><th>Type</th><th>Nullable</th><th>Description</th></tr>\r\n");
+                else
+                    Html.Append("<tr><td>" + H(R["Column"]) + "</td><td>" + H(R["DataType"]) + "</td><td>" + H(R["Nullable"]) + "</td><td>" + H(R["Description"]) + "</td></tr>\r\n");
+            }
+            Html.Append("</table>\r\n</body></html>\r\n");
+            System.IO.File.WriteAllText(f.FileName, Html.ToString());
+            OpenWithSystem(f.FileName);
+        }
+
+        private void loginsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SaveData();
+            new FormLogins().ShowDialog();
+            this.LoadProjectList();
+        }
+
+        private void renameDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("Rename database", "Please enter the new name of the database", DiversityWorkbench.Settings.DatabaseName);
+            if (f.ShowDialog() != DialogResult.OK || f.String.Length == 0 || f.String == DiversityWorkbench.Settings.DatabaseName)
+                return;
+            this.SaveData();
+            try
+            {
+                this.Scalar("ALTER DATABASE [" + DiversityWorkbench.Settings.DatabaseName + "] MODIFY NAME = [" + f.String.Replace("]", "]]") + "]");
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message, "Rename database");
+                return;
+            }
+            SqlConnection.ClearAllPools();
+            DiversityWorkbench.Settings.DatabaseName = f.String;
+            DiversityWorkbench.Settings.Save();
+            this.InitForm();
+        }
+
+        /// <summary>
+        /// Asks for an address of the database, prefilled with the current one, and keeps it as
+        /// an extended property of the database.
+        /// </summary>
+        private void SetDatabaseAddress(string Property, string Text)
+        {
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString(Property, Text, ExtendedProperties.Get(Property) ?? "");
+            if (f.ShowDialog() == DialogResult.OK)
+                ExtendedProperties.Set(Property, f.String);
+        }
+
+        private void setPublishedAddressToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SetDatabaseAddress("PublishedAddress", "Please enter the address under which the database is published");
+        }
+
+        private void stableIdentifierToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.SetDatabaseAddress("StableIdentifier", "Please enter the base address of the stable identifiers of the projects");
+        }
+
+        private void databaseToolsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new FormDatabaseTools().ShowDialog();
+        }
+
+        private void descriptorTypesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new FormTableEditor("ProjectDescriptorElement", null, null).ShowDialog();
+        }
+
+        private void identifierTypesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new FormTableEditor("ProjectIdentifierType", null, null).ShowDialog();
+        }
+
+        private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.toolStripButtonSettingEdit_Click(sender, e);
+        }
+
+        private void applicationsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.toolStripButtonSettingEdit_Click(sender, e);
+        }
+
+        private void resourcesDirectoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog f = new FolderBrowserDialog();
+            f.Description = "Please select the directory of the resources";
+            f.SelectedPath = Properties.Settings.Default.ResourcesDirectory;
+            if (f.ShowDialog() != DialogResult.OK)
+                return;
+            Properties.Settings.Default.ResourcesDirectory = f.SelectedPath;
+            Properties.Settings.Default.Save();
+        }
+
+        #endregion
+
+        #region Update
+
+        /// <summary>
+        /// The client's update scripts, embedded as DiversityProjectsUpdate_FROM_TO.sql, that lead
+        /// from the version of the database to the version the client needs, in order; null when
+        /// none leads there.
+        /// </summary>
+        public static System.Collections.Generic.List<string> UpdateScripts(string Version)
+        {
+            System.Collections.Generic.List<string> Scripts = new System.Collections.Generic.List<string>();
+            string[] Resources = typeof(FormDiversityProjects).Assembly.GetManifestResourceNames();
+            while (Version != DatabaseVersionNeeded)
+            {
+                string Script = Resources.FirstOrDefault(r => r.Contains("DiversityProjectsUpdate_" + Version + "_"));
+                if (Script == null)
+                    return null;
+                Scripts.Add(Script);
+                Version = Script.Substring(Script.IndexOf("_" + Version + "_") + Version.Length + 2).Replace(".sql", "");
+            }
+            return Scripts;
+        }
+
+        private void updateDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string Version = this.Scalar("SELECT dbo.Version()");
+            System.Collections.Generic.List<string> Scripts = UpdateScripts(Version);
+            if (Scripts == null)
+            {
+                MessageBox.Show("No update of the client leads from version " + Version + " of the database to version " + DatabaseVersionNeeded + ".", "Update database");
+                return;
+            }
+            foreach (string Script in Scripts)
+            {
+                using (System.IO.StreamReader R = new System.IO.StreamReader(typeof(FormDiversityProjects).Assembly.GetManifestResourceStream(Script)))
+                {
+                    foreach (string Batch in System.Text.RegularExpressions.Regex.Split(R.ReadToEnd(), @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline))
+                        if (Batch.Trim().Length > 0)
+                            this.Scalar(Batch);
+                }
+            }
+            MessageBox.Show("The database was updated to version " + DatabaseVersionNeeded + ".", "Update database");
+            this.InitForm();
+        }
+
+        private void updateClientToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenAddress(Properties.Settings.Default.DownloadAddress, "download");
+        }
+
+        /// <summary>
+        /// Opens an address of the settings with the system's browser; an empty one is told to the user.
+        /// </summary>
+        private void OpenAddress(string Address, string Name)
+        {
+            if (string.IsNullOrEmpty(Address))
+                MessageBox.Show("No " + Name + " address is given in the settings of the program.", "Websites");
+            else
+                OpenWithSystem(Address);
+        }
+
+        #endregion
+
         #region Import
 
         private void gFBioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -765,31 +976,11 @@ namespace DiversityProjects
 
         #endregion
 
-        private void applicationsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void changePasswordToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void clearErrorlogAtProgramStartToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
         private void clearErrorlogToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void databaseToolsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void descriptorTypesToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void documentationToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 
@@ -813,10 +1004,6 @@ namespace DiversityProjects
         {
         }
 
-        private void identifierTypesToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void infoToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
@@ -829,39 +1016,7 @@ namespace DiversityProjects
         {
         }
 
-        private void loginsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
         private void manualToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void renameDatabaseToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void resourcesDirectoryToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void setPublishedAddressToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void settingsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void stableIdentifierToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void updateClientToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void updateDatabaseToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
         }
 

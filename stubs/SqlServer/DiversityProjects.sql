@@ -150,6 +150,60 @@ CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textplus);
 CREATE SCHEMA sys;
 CREATE VIEW sys.databases AS SELECT datname::varchar AS name FROM pg_database WHERE NOT datistemplate AND datallowconn;
 
+-- The users of the database: the logins that may use its schema.
+CREATE VIEW sys.database_principals AS
+    SELECT rolname::varchar AS name, 'S'::char(1) AS type FROM pg_roles
+    WHERE rolcanlogin AND NOT rolsuper AND has_schema_privilege(oid, 'dbo', 'USAGE');
+
+-- Logins and users, as PostgreSQL roles.
+CREATE PROCEDURE sp_addlogin(loginame text, passwd text, defdb text DEFAULT NULL) LANGUAGE plpgsql AS $$
+BEGIN EXECUTE format('CREATE ROLE %I LOGIN PASSWORD %L', loginame, passwd); END $$;
+CREATE PROCEDURE sp_adduser(loginame text, name_in_db text DEFAULT NULL, grpname text DEFAULT NULL) LANGUAGE plpgsql AS $$
+BEGIN
+    EXECUTE format('GRANT USAGE ON SCHEMA dbo, sys TO %I', loginame);
+    EXECUTE format('GRANT SELECT, INSERT, UPDATE, DELETE ON ALL TABLES IN SCHEMA dbo TO %I', loginame);
+    EXECUTE format('GRANT SELECT ON ALL TABLES IN SCHEMA sys TO %I', loginame);
+    EXECUTE format('GRANT USAGE ON ALL SEQUENCES IN SCHEMA dbo TO %I', loginame);
+END $$;
+CREATE PROCEDURE sp_addrolemember(rolename text, membername text) LANGUAGE plpgsql AS $$
+BEGIN EXECUTE format('GRANT %I TO %I', rolename, membername); END $$;
+CREATE PROCEDURE sp_droplogin(loginame text) LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM ProjectUser WHERE LoginName = loginame;
+    EXECUTE format('REVOKE ALL ON ALL TABLES IN SCHEMA dbo, sys FROM %I', loginame);
+    EXECUTE format('REVOKE ALL ON ALL SEQUENCES IN SCHEMA dbo FROM %I', loginame);
+    EXECUTE format('REVOKE ALL ON SCHEMA dbo, sys FROM %I', loginame);
+    EXECUTE format('DROP ROLE %I', loginame);
+END $$;
+
+-- Extended properties of the database, its tables and columns.
+CREATE TABLE sys.extended_properties (
+    name varchar(128) NOT NULL,
+    level0type varchar(128), level0name varchar(128),
+    level1type varchar(128), level1name varchar(128),
+    level2type varchar(128), level2name varchar(128),
+    value text,
+    UNIQUE NULLS NOT DISTINCT (name, level0type, level0name, level1type, level1name, level2type, level2name)
+);
+CREATE FUNCTION fn_listextendedproperty(property text, l0type text, l0name text, l1type text, l1name text, l2type text, l2name text)
+RETURNS TABLE (objtype varchar, objname varchar, name varchar, value text) LANGUAGE sql STABLE AS $$
+    SELECT COALESCE(e.level2type, e.level1type, e.level0type), COALESCE(e.level2name, e.level1name, e.level0name), e.name, e.value
+    FROM sys.extended_properties e
+    WHERE (property IS NULL OR lower(e.name) = lower(property))
+      AND e.level0type IS NOT DISTINCT FROM upper(l0type) AND (l0name IS NULL OR lower(e.level0name) = lower(l0name))
+      AND e.level1type IS NOT DISTINCT FROM upper(l1type) AND (l1name IS NULL OR lower(e.level1name) = lower(l1name))
+      AND e.level2type IS NOT DISTINCT FROM upper(l2type) AND (l2name IS NULL OR lower(e.level2name) = lower(l2name)) $$;
+CREATE PROCEDURE sp_addextendedproperty(name text, value text, level0type text DEFAULT NULL, level0name text DEFAULT NULL,
+    level1type text DEFAULT NULL, level1name text DEFAULT NULL, level2type text DEFAULT NULL, level2name text DEFAULT NULL) LANGUAGE sql AS $$
+    INSERT INTO sys.extended_properties VALUES (name, upper(level0type), level0name, upper(level1type), level1name, upper(level2type), level2name, value) $$;
+CREATE PROCEDURE sp_updateextendedproperty(name text, value text, level0type text DEFAULT NULL, level0name text DEFAULT NULL,
+    level1type text DEFAULT NULL, level1name text DEFAULT NULL, level2type text DEFAULT NULL, level2name text DEFAULT NULL) LANGUAGE sql AS $$
+    UPDATE sys.extended_properties e SET value = sp_updateextendedproperty.value
+    WHERE lower(e.name) = lower(sp_updateextendedproperty.name)
+      AND e.level0type IS NOT DISTINCT FROM upper(sp_updateextendedproperty.level0type) AND lower(e.level0name) IS NOT DISTINCT FROM lower(sp_updateextendedproperty.level0name)
+      AND e.level1type IS NOT DISTINCT FROM upper(sp_updateextendedproperty.level1type) AND lower(e.level1name) IS NOT DISTINCT FROM lower(sp_updateextendedproperty.level1name)
+      AND e.level2type IS NOT DISTINCT FROM upper(sp_updateextendedproperty.level2type) AND lower(e.level2name) IS NOT DISTINCT FROM lower(sp_updateextendedproperty.level2name) $$;
+
 -- The version of the database.
 CREATE FUNCTION Version() RETURNS varchar LANGUAGE sql IMMUTABLE AS $$ SELECT '01.00.00'::varchar $$;
 

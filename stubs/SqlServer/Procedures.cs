@@ -10,14 +10,17 @@ public static class Procedures
     /// <summary>True when the statement was carried out here (its reply written).</summary>
     public static bool Handle(Session session, string statement, List<NpgsqlParameter> parameters, byte doneToken)
     {
-        Match m = Regex.Match(statement, @"^\s*BACKUP\s+DATABASE\s+""?(\w+)""?\s+TO\s+DISK\s*=\s*(@\w+|'[^']*')", RegexOptions.IgnoreCase);
+        Match m = Regex.Match(statement, @"^\s*BACKUP\s+DATABASE\s+(\w+)\s+TO\s+DISK\s*=\s*(@\w+|'[^']*')", RegexOptions.IgnoreCase);
         if (m.Success)
-        {
             Backup(session, m.Groups[1].Value, Value(m.Groups[2].Value, parameters));
-            session.Out.Done(TdsWriter.DoneMore, 0, 0, doneToken);
-            return true;
-        }
-        return false;
+        else if ((m = Regex.Match(statement, @"^\s*ALTER\s+DATABASE\s+(\w+)\s+MODIFY\s+NAME\s*=\s*(\w+)\s*$", RegexOptions.IgnoreCase)).Success)
+            session.RenameDatabase(m.Groups[1].Value, m.Groups[2].Value);
+        else if ((m = Regex.Match(statement, @"^EXEC (dbo\.)?sp_password\((.*)\)$", RegexOptions.IgnoreCase | RegexOptions.Singleline)).Success)
+            Password(session, m.Groups[2].Value.Split(',').Select(a => Value(Regex.Replace(a.Trim(), @"^\w+ => ", ""), parameters)).ToArray());
+        else
+            return false;
+        session.Out.Done(TdsWriter.DoneMore, 0, 0, doneToken);
+        return true;
     }
 
     /// <summary>A literal or the value of the parameter it names.</summary>
@@ -43,5 +46,17 @@ public static class Procedures
         p.WaitForExit();
         if (p.ExitCode != 0)
             session.Out.Error(3201, 16, "BACKUP DATABASE failed: " + error.Trim());
+    }
+
+    /// <summary>sp_password old, new: the login's own password, when the old one is right.</summary>
+    private static void Password(Session session, string[] args)
+    {
+        if (args.Length < 2 || args[0] != session.Password)
+        {
+            session.Out.Error(15211, 16, "Old (current) password incorrect for user. The password was not changed.");
+            return;
+        }
+        session.Run("ALTER ROLE CURRENT_USER PASSWORD '" + args[1].Replace("'", "''") + "'");
+        session.Password = args[1];
     }
 }

@@ -45,7 +45,7 @@ public partial class Session
         {
             foreach (var v in values)
                 parameters.Add(Parameter(v.Name, v.Value));
-            string call = "EXEC " + proc + " " + string.Join(", ", values.Select(v => v.Name));
+            string call = "EXEC " + proc + " " + string.Join(", ", values.Select(v => v.Name + " = " + v.Name));
             Execute(call, parameters, 0xFF);
         }
         _Out.ReturnStatus(0);

@@ -213,6 +213,7 @@ public partial class Session
         {
             string statement = statements[s];
             if (Procedures.Handle(this, statement, parameters, doneToken)) { any = true; continue; }
+            if (statement.StartsWith("EXEC ")) statement = "CALL " + statement[5..];
             string verb = statement.TrimStart().Split(' ', '\n', '\r', '\t', '(')[0].ToUpperInvariant();
             ushort curCmd = verb switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, "SELECT" => 0xC1, "WITH" => 0xC1, _ => 0xE0 };
             bool savepoint = _Transaction != null;
@@ -291,6 +292,32 @@ public partial class Session
     {
         using var cmd = new NpgsqlCommand(sql, _Pg, _Transaction);
         cmd.ExecuteNonQuery();
+    }
+
+    /// <summary>
+    /// ALTER DATABASE old MODIFY NAME = new: the other sessions of the database are ended, the
+    /// database renamed, and this session goes on in it.
+    /// </summary>
+    public void RenameDatabase(string oldName, string newName)
+    {
+        string database = _Database.Equals(oldName, StringComparison.OrdinalIgnoreCase) ? _Database : oldName;
+        _Pg.Close();
+        try
+        {
+            using var admin = new NpgsqlConnection(Server.PgConnectionString(_User, _Password, "postgres"));
+            admin.Open();
+            using (var kill = new NpgsqlCommand("SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = @d AND pid <> pg_backend_pid()", admin))
+            {
+                kill.Parameters.AddWithValue("d", database);
+                kill.ExecuteNonQuery();
+            }
+            using var rename = new NpgsqlCommand("ALTER DATABASE \"" + database.Replace("\"", "\"\"") + "\" RENAME TO \"" + newName.Replace("\"", "\"\"") + "\"", admin);
+            rename.ExecuteNonQuery();
+            if (database == _Database) _Database = newName;
+        }
+        catch (Exception ex) { WriteError(ex); }
+        _Pg = new NpgsqlConnection(Server.PgConnectionString(_User, _Password, _Database));
+        _Pg.Open();
     }
 
     public NpgsqlConnection Pg => _Pg;

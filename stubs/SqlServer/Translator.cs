@@ -117,7 +117,28 @@ public static class Translator
         if (words[0].Is("SET") && words.Count > 1 && (words[1].Is("NOCOUNT") || words[1].Is("FMTONLY") || words[1].Is("NO_BROWSETABLE") ||
             words[1].Is("ANSI_NULLS") || words[1].Is("QUOTED_IDENTIFIER") || words[1].Is("ARITHABORT") || words[1].Is("TEXTSIZE")))
             return;
-        statements.Add(Rewrite(tokens));
+        statements.Add(words[0].Is("EXEC") || words[0].Is("EXECUTE") ? Call(tokens) : Rewrite(tokens));
+    }
+
+    /// <summary>
+    /// EXEC proc @a = x, y: a procedure of the database, CALL proc(a => x, y); a procedure that
+    /// PostgreSQL lacks is carried out by Procedures.
+    /// </summary>
+    private static string Call(List<Token> tokens)
+    {
+        var t = tokens.SkipWhile(x => x.Kind == Kind.Space).Skip(1).SkipWhile(x => x.Kind == Kind.Space).ToList();
+        int end = t.FindIndex(x => x.Kind == Kind.Space);
+        string name = string.Concat(t.Take(end < 0 ? t.Count : end).Select(x => x.Text));
+        var args = new List<string>();
+        var current = new StringBuilder();
+        foreach (var x in end < 0 ? new List<Token>() : t.Skip(end))
+        {
+            if (x.Text == ",") { args.Add(current.ToString().Trim()); current.Clear(); }
+            else current.Append(x.Text);
+        }
+        if (current.ToString().Trim().Length > 0) args.Add(current.ToString().Trim());
+        var named = args.Select(a => Regex.Replace(a, @"^@(\w+)\s*=\s*", "$1 => "));
+        return "EXEC " + name + "(" + string.Join(", ", named) + ")";
     }
 
     private static string Rewrite(List<Token> tokens)

@@ -57,10 +57,6 @@ namespace DiversityProjects.Tests
             Directory.CreateDirectory(Dir);
             string File = Path.Combine(Dir, "photo.png");
             System.IO.File.Copy(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "src", "Resources", "Blank.png"), File);
-            string Opened = Path.Combine(Dir, "opened.txt");
-            System.IO.File.WriteAllText(Path.Combine(Dir, "xdg-open"), "#!/bin/sh\necho \"$@\" > " + Opened + "\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(Dir, "xdg-open")).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", Dir + ":" + Environment.GetEnvironmentVariable("PATH"));
             using (FormDiversityProjects f = MainWindowTests.Open())
             {
                 MainWindowTests.SelectProject(f, A);
@@ -72,9 +68,7 @@ namespace DiversityProjects.Tests
 
                 TestDatabase.Find<ListBox>(f, "listBoxResources").SelectedValue = File;
                 Assert.Equal(File, TestDatabase.Find<PictureBox>(f, "pictureBoxResource").ImageLocation);
-                Ui.Item(f, "toolStripButtonResourceOpen").PerformClick();
-                for (int i = 0; i < 50 && !System.IO.File.Exists(Opened); i++) System.Threading.Thread.Sleep(100);
-                Assert.Equal(File, System.IO.File.ReadAllText(Opened).Trim());
+                Assert.Equal(File, Ui.Opened(() => Ui.Item(f, "toolStripButtonResourceOpen").PerformClick()));
 
                 MainWindowTests.Click(f, "toolStripButtonResourcesDelete", Ui.Click("Yes"));
                 Assert.Equal("https://example.org/report.pdf", TestDatabase.Scalar("SELECT URI FROM ProjectResource WHERE ProjectID = @P", "@P", ID));

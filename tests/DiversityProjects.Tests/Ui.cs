@@ -21,11 +21,14 @@ namespace DiversityProjects.Tests
             Queue<Action<Form>> queue = new Queue<Action<Form>>(Answers);
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             List<string> unexpected = new List<string>();
+            List<Exception> failures = new List<Exception>();
             int Level = ++Running;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 if (Level != Running) return;
+                // A dialog that was hidden (Mono keeps a file dialog's form) may be shown again.
+                seen.RemoveWhere(x => !x.Visible);
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
@@ -33,7 +36,11 @@ namespace DiversityProjects.Tests
                     if (queue.Count > 0)
                     {
                         Action<Form> Answer = queue.Dequeue();
-                        f.BeginInvoke(new Action(() => Answer(f)));
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try { Answer(f); }
+                            catch (Exception ex) { failures.Add(ex); Close(f); }
+                        }));
                     }
                     else { unexpected.Add(f.Text + " " + Texts(f)); f.DialogResult = DialogResult.Cancel; f.Close(); }
                 }
@@ -41,6 +48,8 @@ namespace DiversityProjects.Tests
             timer.Start();
             try { Action(); }
             finally { timer.Stop(); timer.Dispose(); Running--; }
+            if (failures.Count > 0)
+                throw new AggregateException(failures);
             Assert.Empty(unexpected);
             Assert.Empty(queue);
         }
@@ -107,9 +116,17 @@ namespace DiversityProjects.Tests
             };
         }
 
+        /// <summary>Checks the dialog, then closes it (with its Cancel button where it has one).</summary>
         public static Action<Form> Inspect(Action<Form> Check)
         {
-            return f => { try { Check(f); } finally { f.Close(); } };
+            return f => { try { Check(f); } finally { Close(f); } };
+        }
+
+        private static void Close(Form f)
+        {
+            Button Cancel = All<Button>(f).FirstOrDefault(b => b.Text == "Cancel" && b.Visible);
+            if (Cancel != null) Cancel.PerformClick();
+            else if (f.Visible) { f.DialogResult = DialogResult.Cancel; f.Close(); }
         }
 
         /// <summary>Raises a control's event as the user's action would, e.g. Raise(box, "OnLeave").</summary>
@@ -143,6 +160,28 @@ namespace DiversityProjects.Tests
                 if (i is ToolStripDropDownItem d)
                     foreach (ToolStripItem x in Ui.Items(d.DropDownItems)) yield return x;
             }
+        }
+
+        private static string _Opened;
+
+        /// <summary>
+        /// A stand-in for the system's handler (xdg-open) on PATH; what it was last asked to open.
+        /// </summary>
+        public static string Opened(Action Action)
+        {
+            if (_Opened == null)
+            {
+                string Dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), TestDatabase.Unique("handler"));
+                System.IO.Directory.CreateDirectory(Dir);
+                _Opened = System.IO.Path.Combine(Dir, "opened.txt");
+                System.IO.File.WriteAllText(System.IO.Path.Combine(Dir, "xdg-open"), "#!/bin/sh\necho \"$@\" > " + _Opened + ".tmp && mv " + _Opened + ".tmp " + _Opened + "\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + System.IO.Path.Combine(Dir, "xdg-open")).WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", Dir + ":" + Environment.GetEnvironmentVariable("PATH"));
+            }
+            System.IO.File.Delete(_Opened);
+            Action();
+            for (int i = 0; i < 100 && !System.IO.File.Exists(_Opened); i++) System.Threading.Thread.Sleep(50);
+            return System.IO.File.Exists(_Opened) ? System.IO.File.ReadAllText(_Opened).Trim() : null;
         }
 
         public static T Field<T>(object Form, string Name)
