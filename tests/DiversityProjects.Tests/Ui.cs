@@ -100,6 +100,12 @@ namespace DiversityProjects.Tests
         {
             return f =>
             {
+                // The dialog fills its folder view after it is shown: answered once it is done.
+                for (int i = 0; i < 10; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
                 All<ComboBox>(f).First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path;
                 Click(Button)(f);
             };
