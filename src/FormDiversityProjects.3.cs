@@ -39,6 +39,10 @@ namespace DiversityProjects
         public FormDiversityProjects()
         {
             InitializeComponent();
+            this.helpProviderDiversityProjects.HelpNamespace = Application.StartupPath + "\\DiversityProjects.chm";
+            this.SetErrorlogMenu();
+            if (Properties.Settings.Default.ClearErrorlogAtProgramStart)
+                this.ClearErrorlog();
         }
 
         #region Start and project list
@@ -963,6 +967,97 @@ namespace DiversityProjects
 
         #endregion
 
+        #region Help
+
+        private void manualToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, this.helpProviderDiversityProjects.HelpNamespace);
+        }
+
+        private static System.Reflection.AssemblyName Program
+        {
+            get { return typeof(FormDiversityProjects).Assembly.GetName(); }
+        }
+
+        private void feedbackToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.Feedback.SendFeedback(Program.Name, Program.Version.ToString());
+        }
+
+        private void feedbackHistoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.Feedback.ShowFeedbackHistory();
+        }
+
+        private void editFeedbackToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DiversityWorkbench.Feedback.EditFeedback();
+        }
+
+        private void downloadApplicationsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenAddress(Properties.Settings.Default.DownloadAddress, "download");
+        }
+
+        private void informationModelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.OpenAddress(Properties.Settings.Default.InformationModelAddress, "information model");
+        }
+
+        private void infoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string Version = "";
+            try { Version = this.Scalar("SELECT dbo.Version()"); }
+            catch (SqlException) { }
+            MessageBox.Show(Program.Name + " " + Program.Version + "\r\n\r\nServer: " + DiversityWorkbench.Settings.DatabaseServer + ", " + DiversityWorkbench.Settings.Port +
+                "\r\nDatabase: " + DiversityWorkbench.Settings.DatabaseName + "\r\nLogin: " + DiversityWorkbench.Settings.DatabaseUser +
+                "\r\nVersion of the database: " + Version, "Info");
+        }
+
+        private void errorLogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string Log = System.IO.File.Exists(DiversityWorkbench.ExceptionHandling.ErrorLogFile) ? System.IO.File.ReadAllText(DiversityWorkbench.ExceptionHandling.ErrorLogFile) : "";
+            Form f = new Form { Text = "Error log - " + DiversityWorkbench.ExceptionHandling.ErrorLogFile, Size = new System.Drawing.Size(700, 400), StartPosition = FormStartPosition.CenterParent };
+            f.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Text = Log });
+            f.ShowDialog();
+        }
+
+        /// <summary>
+        /// The check marks of keeping the error log and of clearing it at program start, from the settings.
+        /// </summary>
+        private void SetErrorlogMenu()
+        {
+            this.clearErrorlogAtProgramStartToolStripMenuItem.Checked = Properties.Settings.Default.ClearErrorlogAtProgramStart;
+            this.keepErrorlogToolStripMenuItem.Checked = !Properties.Settings.Default.ClearErrorlogAtProgramStart;
+        }
+
+        private void keepErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ClearErrorlogAtProgramStart = false;
+            Properties.Settings.Default.Save();
+            this.SetErrorlogMenu();
+        }
+
+        private void clearErrorlogAtProgramStartToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Properties.Settings.Default.ClearErrorlogAtProgramStart = true;
+            Properties.Settings.Default.Save();
+            this.SetErrorlogMenu();
+        }
+
+        private void ClearErrorlog()
+        {
+            if (System.IO.File.Exists(DiversityWorkbench.ExceptionHandling.ErrorLogFile))
+                System.IO.File.WriteAllText(DiversityWorkbench.ExceptionHandling.ErrorLogFile, "");
+        }
+
+        private void clearErrorlogToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.ClearErrorlog();
+        }
+
+        #endregion
+
         #region Import
 
         private void gFBioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -975,50 +1070,6 @@ namespace DiversityProjects
         }
 
         #endregion
-
-        private void clearErrorlogAtProgramStartToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void clearErrorlogToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void downloadApplicationsToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void editFeedbackToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void errorLogToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void feedbackHistoryToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void feedbackToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void infoToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void informationModelToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void keepErrorlogToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
-
-        private void manualToolStripMenuItem_Click(object sender, System.EventArgs e)
-        {
-        }
 
     }
 }
