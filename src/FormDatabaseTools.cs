@@ -20,12 +20,9 @@ namespace DiversityProjects
         /// </summary>
         public static DataTable DtDescriptions()
         {
-            DataTable dt = new DataTable();
-            using (System.Data.SqlClient.SqlDataAdapter ad = new System.Data.SqlClient.SqlDataAdapter(
+            DataTable dt = FormDiversityProjects.Table(
                 "SELECT C.TABLE_NAME AS [Table], C.COLUMN_NAME AS [Column], C.DATA_TYPE AS DataType, C.IS_NULLABLE AS Nullable FROM INFORMATION_SCHEMA.COLUMNS C, INFORMATION_SCHEMA.TABLES T " +
-                "WHERE C.TABLE_NAME = T.TABLE_NAME AND C.TABLE_SCHEMA = T.TABLE_SCHEMA AND T.TABLE_SCHEMA = 'dbo' AND T.TABLE_TYPE = 'BASE TABLE' ORDER BY C.TABLE_NAME, C.ORDINAL_POSITION",
-                DiversityWorkbench.Settings.ConnectionString))
-                ad.Fill(dt);
+                "WHERE C.TABLE_NAME = T.TABLE_NAME AND C.TABLE_SCHEMA = T.TABLE_SCHEMA AND T.TABLE_SCHEMA = 'dbo' AND T.TABLE_TYPE = 'BASE TABLE' ORDER BY C.TABLE_NAME, C.ORDINAL_POSITION");
             dt.Columns.Add("Description", typeof(string));
             foreach (string Table in dt.Rows.Cast<DataRow>().Select(r => r["Table"].ToString()).Distinct().ToList())
             {

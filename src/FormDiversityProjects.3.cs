@@ -71,11 +71,11 @@ namespace DiversityProjects
         {
             this._ProjectID = null;
             this.Text = "DiversityProjects - " + DiversityWorkbench.Settings.DatabaseName;
-            this.comboBoxAgentType.DataSource = this.Table("SELECT Code, DisplayText FROM ProjectAgentType_Enum ORDER BY DisplayOrder, DisplayText");
+            this.comboBoxAgentType.DataSource = Table("SELECT Code, DisplayText FROM ProjectAgentType_Enum ORDER BY DisplayOrder, DisplayText");
             this.comboBoxAgentType.DisplayMember = "DisplayText";
             this.comboBoxAgentType.ValueMember = "Code";
-            this.administrationToolStripMenuItem.Visible = this.Scalar("SELECT IS_ROLEMEMBER('db_owner')") == "1";
-            this.updateToolStripMenuItem.Visible = this.Scalar("SELECT dbo.Version()") != DatabaseVersionNeeded;
+            this.administrationToolStripMenuItem.Visible = Scalar("SELECT IS_ROLEMEMBER('db_owner')") == "1";
+            this.updateToolStripMenuItem.Visible = Scalar("SELECT dbo.Version()") != DatabaseVersionNeeded;
             this.projectAgentBindingSource.Sort = "AgentSequence";
             this.userControlModuleRelatedEntryAgent.BindToData(this.projectAgentBindingSource, "AgentName", "AgentURI");
             this.userControlModuleRelatedEntryLicenseHolder.BindToData(this.projectLicenseBindingSource, "LicenseHolder", "LicenseHolderAgentURI");
@@ -90,7 +90,7 @@ namespace DiversityProjects
         private void LoadProjectList()
         {
             Nullable<int> ID = this._ProjectID;
-            this.listBoxProjects.DataSource = this.Table("SELECT P.ProjectID, P.Project FROM dbo.ProjectList() AS L, Project P WHERE P.ProjectID = L.ProjectID ORDER BY P.Project");
+            this.listBoxProjects.DataSource = Table("SELECT P.ProjectID, P.Project FROM dbo.ProjectList() AS L, Project P WHERE P.ProjectID = L.ProjectID ORDER BY P.Project");
             this.listBoxProjects.DisplayMember = "Project";
             this.listBoxProjects.ValueMember = "ProjectID";
             if (ID != null)
@@ -158,7 +158,7 @@ namespace DiversityProjects
             this.SaveData();
         }
 
-        private DataTable Table(string SQL, params object[] Parameters)
+        internal static DataTable Table(string SQL, params object[] Parameters)
         {
             DataTable dt = new DataTable();
             using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
@@ -173,7 +173,7 @@ namespace DiversityProjects
         /// <summary>
         /// Runs SQL with name/value pairs as parameters; the first value of the result as text ("" for none).
         /// </summary>
-        private string Scalar(string SQL, params object[] Parameters)
+        internal static string Scalar(string SQL, params object[] Parameters)
         {
             using (SqlConnection con = new SqlConnection(DiversityWorkbench.Settings.ConnectionString))
             using (SqlCommand cmd = new SqlCommand(SQL, con))
@@ -286,7 +286,7 @@ namespace DiversityProjects
             if (f.ShowDialog() != DialogResult.OK || f.SelectedProjectID() == null)
                 return;
             this.SaveData();
-            this.Scalar("INSERT INTO ProjectSetting (ProjectID, SettingID, Value) SELECT @Target, S.SettingID, S.Value FROM ProjectSetting S " +
+            Scalar("INSERT INTO ProjectSetting (ProjectID, SettingID, Value) SELECT @Target, S.SettingID, S.Value FROM ProjectSetting S " +
                 "WHERE S.ProjectID = @Source AND S.SettingID NOT IN (SELECT T.SettingID FROM ProjectSetting T WHERE T.ProjectID = @Target)",
                 "@Target", this._ProjectID, "@Source", f.SelectedProjectID());
             this.LoadProject((int)this._ProjectID);
@@ -394,7 +394,7 @@ namespace DiversityProjects
             DataRow Agent = Current(this.projectAgentBindingSource);
             if (Agent == null)
                 return;
-            DataTable Roles = this.Table("SELECT Code, DisplayText FROM ProjectAgentRole_Enum WHERE Code NOT IN " +
+            DataTable Roles = Table("SELECT Code, DisplayText FROM ProjectAgentRole_Enum WHERE Code NOT IN " +
                 "(SELECT AgentRole FROM ProjectAgentRole WHERE ProjectID = @ProjectID AND AgentName = @AgentName) ORDER BY DisplayOrder, DisplayText",
                 "@ProjectID", this._ProjectID, "@AgentName", Agent["AgentName"]);
             DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList(Roles, "DisplayText", "Code", "Role", "Please select the role of the agent");
@@ -430,7 +430,7 @@ namespace DiversityProjects
         /// </summary>
         private void moduleConnectionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataTable Databases = this.Table("SELECT name FROM sys.databases ORDER BY name");
+            DataTable Databases = Table("SELECT name FROM sys.databases ORDER BY name");
             DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList(Databases, "name", "name", "Module connections", "Please select the DiversityAgents database");
             if (f.ShowDialog() != DialogResult.OK || f.SelectedValue.Length == 0)
                 return;
@@ -502,7 +502,7 @@ namespace DiversityProjects
         {
             string Text = Box.Text;
             Box.Items.Clear();
-            foreach (DataRow R in this.Table("SELECT DISTINCT [" + Column + "] FROM ProjectLicense WHERE [" + Column + "] <> '' ORDER BY [" + Column + "]").Rows)
+            foreach (DataRow R in Table("SELECT DISTINCT [" + Column + "] FROM ProjectLicense WHERE [" + Column + "] <> '' ORDER BY [" + Column + "]").Rows)
                 Box.Items.Add(R[0].ToString());
             Box.Text = Text;
         }
@@ -665,10 +665,10 @@ namespace DiversityProjects
                 return;
             this.SaveData();
             int Rows = 0;
-            DataTable Tables = this.Table("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE' AND TABLE_SCHEMA = 'dbo' ORDER BY TABLE_NAME");
+            DataTable Tables = Table("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE = 'BASE TABLE' AND TABLE_SCHEMA = 'dbo' ORDER BY TABLE_NAME");
             foreach (DataRow T in Tables.Rows)
             {
-                DataTable dt = this.Table("SELECT * FROM [" + T[0] + "]");
+                DataTable dt = Table("SELECT * FROM [" + T[0] + "]");
                 using (System.IO.StreamWriter W = new System.IO.StreamWriter(System.IO.Path.Combine(f.SelectedPath, T[0] + ".csv")))
                 {
                     W.WriteLine(string.Join("\t", dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
@@ -745,7 +745,7 @@ namespace DiversityProjects
                 return;
             try
             {
-                this.Scalar("BACKUP DATABASE [" + DiversityWorkbench.Settings.DatabaseName + "] TO DISK = @File", "@File", f.FileName);
+                Scalar("BACKUP DATABASE [" + DiversityWorkbench.Settings.DatabaseName + "] TO DISK = @File", "@File", f.FileName);
                 MessageBox.Show("The database was backed up to " + f.FileName, "Backup");
             }
             catch (SqlException ex)
@@ -782,7 +782,7 @@ namespace DiversityProjects
             }
             try
             {
-                this.Scalar("EXEC sp_password @old = @Old, @new = @New", "@Old", Old, "@New", New);
+                Scalar("EXEC sp_password @old = @Old, @new = @New", "@Old", Old, "@New", New);
                 DiversityWorkbench.Settings.Password = New;
                 SqlConnection.ClearAllPools();
                 MessageBox.Show("The password was changed.", "Change password");
@@ -833,7 +833,7 @@ namespace DiversityProjects
             this.SaveData();
             try
             {
-                this.Scalar("ALTER DATABASE [" + DiversityWorkbench.Settings.DatabaseName + "] MODIFY NAME = [" + f.String.Replace("]", "]]") + "]");
+                Scalar("ALTER DATABASE [" + DiversityWorkbench.Settings.DatabaseName + "] MODIFY NAME = [" + f.String.Replace("]", "]]") + "]");
             }
             catch (SqlException ex)
             {
@@ -929,7 +929,7 @@ namespace DiversityProjects
 
         private void updateDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string Version = this.Scalar("SELECT dbo.Version()");
+            string Version = Scalar("SELECT dbo.Version()");
             System.Collections.Generic.List<string> Scripts = UpdateScripts(Version);
             if (Scripts == null)
             {
@@ -942,7 +942,7 @@ namespace DiversityProjects
                 {
                     foreach (string Batch in System.Text.RegularExpressions.Regex.Split(R.ReadToEnd(), @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline))
                         if (Batch.Trim().Length > 0)
-                            this.Scalar(Batch);
+                            Scalar(Batch);
                 }
             }
             MessageBox.Show("The database was updated to version " + DatabaseVersionNeeded + ".", "Update database");
@@ -1007,7 +1007,7 @@ namespace DiversityProjects
         private void infoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string Version = "";
-            try { Version = this.Scalar("SELECT dbo.Version()"); }
+            try { Version = Scalar("SELECT dbo.Version()"); }
             catch (SqlException) { }
             MessageBox.Show(Program.Name + " " + Program.Version + "\r\n\r\nServer: " + DiversityWorkbench.Settings.DatabaseServer + ", " + DiversityWorkbench.Settings.Port +
                 "\r\nDatabase: " + DiversityWorkbench.Settings.DatabaseName + "\r\nLogin: " + DiversityWorkbench.Settings.DatabaseUser +

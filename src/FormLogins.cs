@@ -26,7 +26,7 @@ namespace DiversityProjects
             this.checkedListBoxProjects.Dock = DockStyle.Fill;
             this.checkedListBoxProjects.CheckOnClick = true;
             this.checkedListBoxProjects.ItemCheck += this.checkedListBoxProjects_ItemCheck;
-            this.checkedListBoxProjects.DataSource = Table("SELECT ProjectID, Project FROM Project ORDER BY Project");
+            this.checkedListBoxProjects.DataSource = FormDiversityProjects.Table("SELECT ProjectID, Project FROM Project ORDER BY Project");
             this.checkedListBoxProjects.DisplayMember = "Project";
             this.checkedListBoxProjects.ValueMember = "ProjectID";
             FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30 };
@@ -42,34 +42,10 @@ namespace DiversityProjects
             this.LoadLogins();
         }
 
-        private static DataTable Table(string SQL, params object[] Parameters)
-        {
-            DataTable dt = new DataTable();
-            using (SqlDataAdapter ad = new SqlDataAdapter(SQL, DiversityWorkbench.Settings.ConnectionString))
-            {
-                for (int i = 0; i < Parameters.Length; i += 2)
-                    ad.SelectCommand.Parameters.AddWithValue((string)Parameters[i], Parameters[i + 1]);
-                ad.Fill(dt);
-            }
-            return dt;
-        }
-
-        private static void Execute(string SQL, params object[] Parameters)
-        {
-            using (SqlConnection con = new SqlConnection(DiversityWorkbench.Settings.ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(SQL, con))
-            {
-                for (int i = 0; i < Parameters.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)Parameters[i], Parameters[i + 1]);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         private void LoadLogins()
         {
             this.listBoxLogins.Items.Clear();
-            foreach (DataRow R in Table("SELECT name FROM sys.database_principals WHERE type = 'S' ORDER BY name").Rows)
+            foreach (DataRow R in FormDiversityProjects.Table("SELECT name FROM sys.database_principals WHERE type = 'S' ORDER BY name").Rows)
                 this.listBoxLogins.Items.Add(R[0].ToString());
             this.ShowProjects();
         }
@@ -82,7 +58,7 @@ namespace DiversityProjects
         private void ShowProjects()
         {
             this._Filling = true;
-            DataTable Projects = Table("SELECT ProjectID FROM ProjectUser WHERE LoginName = @Login", "@Login", (object)this.Login ?? "");
+            DataTable Projects = FormDiversityProjects.Table("SELECT ProjectID FROM ProjectUser WHERE LoginName = @Login", "@Login", (object)this.Login ?? "");
             for (int i = 0; i < this.checkedListBoxProjects.Items.Count; i++)
             {
                 object ID = ((DataRowView)this.checkedListBoxProjects.Items[i])["ProjectID"];
@@ -98,9 +74,9 @@ namespace DiversityProjects
                 return;
             object ID = ((DataRowView)this.checkedListBoxProjects.Items[e.Index])["ProjectID"];
             if (e.NewValue == CheckState.Checked)
-                Execute("INSERT INTO ProjectUser (LoginName, ProjectID) VALUES (@Login, @ProjectID)", "@Login", this.Login, "@ProjectID", ID);
+                FormDiversityProjects.Scalar("INSERT INTO ProjectUser (LoginName, ProjectID) VALUES (@Login, @ProjectID)", "@Login", this.Login, "@ProjectID", ID);
             else
-                Execute("DELETE FROM ProjectUser WHERE LoginName = @Login AND ProjectID = @ProjectID", "@Login", this.Login, "@ProjectID", ID);
+                FormDiversityProjects.Scalar("DELETE FROM ProjectUser WHERE LoginName = @Login AND ProjectID = @ProjectID", "@Login", this.Login, "@ProjectID", ID);
         }
 
         private void buttonAdd_Click(object sender, EventArgs e)
@@ -114,8 +90,8 @@ namespace DiversityProjects
                 return;
             try
             {
-                Execute("EXEC sp_addlogin @loginame = @Login, @passwd = @Password", "@Login", Name.String, "@Password", Password.String);
-                Execute("EXEC sp_adduser @loginame = @Login", "@Login", Name.String);
+                FormDiversityProjects.Scalar("EXEC sp_addlogin @loginame = @Login, @passwd = @Password", "@Login", Name.String, "@Password", Password.String);
+                FormDiversityProjects.Scalar("EXEC sp_adduser @loginame = @Login", "@Login", Name.String);
             }
             catch (SqlException ex)
             {
@@ -131,7 +107,7 @@ namespace DiversityProjects
                 return;
             try
             {
-                Execute("EXEC sp_droplogin @loginame = @Login", "@Login", this.Login);
+                FormDiversityProjects.Scalar("EXEC sp_droplogin @loginame = @Login", "@Login", this.Login);
             }
             catch (SqlException ex)
             {

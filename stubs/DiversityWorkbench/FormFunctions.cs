@@ -55,12 +55,5 @@ namespace DiversityWorkbench
             }
         }
 
-        public static DataTable DataTable(string SQL)
-        {
-            DataTable dt = new DataTable();
-            using (SqlDataAdapter ad = new SqlDataAdapter(SQL, Settings.ConnectionString))
-                ad.Fill(dt);
-            return dt;
-        }
     }
 }

@@ -151,7 +151,7 @@ public static class Translator
             else if (t[i].Is("SCOPE_IDENTITY") || t[i].Is("@@IDENTITY"))
             {
                 t[i] = new Token(Kind.Word, "lastval");
-                if (t[i].Text == "lastval" && Next(t, i)?.Text != "(")
+                if (Next(t, i)?.Text != "(")
                     t.Insert(i + 1, new Token(Kind.Symbol, "()"));
             }
             else if (t[i].Is("COUNT") && Next(t, i)?.Text == "(")
