@@ -48,6 +48,8 @@ namespace DiversityWorkbench
                 return;
             int Port;
             int.TryParse(this.textBoxPort.Text, out Port);
+            string Server = Settings.DatabaseServer, Database = Settings.DatabaseName, User = Settings.DatabaseUser, Password = Settings.Password;
+            int PreviousPort = Settings.Port;
             Settings.DatabaseServer = this.textBoxServer.Text;
             Settings.Port = Port;
             Settings.DatabaseName = this.textBoxDatabase.Text;
@@ -56,10 +58,17 @@ namespace DiversityWorkbench
             string Error = Settings.TestConnection();
             if (Error.Length > 0)
             {
+                Settings.DatabaseServer = Server;
+                Settings.Port = PreviousPort;
+                Settings.DatabaseName = Database;
+                Settings.DatabaseUser = User;
+                Settings.Password = Password;
                 MessageBox.Show(Error, "Connection failed");
                 e.Cancel = true;
                 return;
             }
+            // The sessions of the previous connection are not kept for the new one.
+            SqlConnection.ClearAllPools();
             Settings.Save();
         }
     }

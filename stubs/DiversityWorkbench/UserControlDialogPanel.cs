@@ -1,5 +1,6 @@
 // Replacement of the outside library's DiversityWorkbench.UserControlDialogPanel: an OK and a
-// Cancel button that set the DialogResult of the form they stand on and close it.
+// Cancel button that set the DialogResult of the form they stand on, which closes a modal dialog
+// (unless its FormClosing cancels), and close a form that is not modal.
 using System.Windows.Forms;
 
 namespace DiversityWorkbench
@@ -27,7 +28,8 @@ namespace DiversityWorkbench
             Form f = this.FindForm();
             if (f == null) return;
             f.DialogResult = Result;
-            f.Close();
+            if (!f.Modal)
+                f.Close();
         }
     }
 }

@@ -199,6 +199,10 @@ namespace DiversityProjects.Tests
                 Click(f, "databaseToolStripMenuItem", d =>
                 {
                     ((DiversityWorkbench.FormConnectToDatabase)d).textBoxLogin.Text = Login;
+                    ((DiversityWorkbench.FormConnectToDatabase)d).textBoxPassword.Text = "wrong";
+                    Ui.Answer(() => Ui.Click("OK")(d), Ui.Click("OK"));
+                    Assert.True(d.Visible);
+                    Assert.Equal(TestDatabase.Owner, DiversityWorkbench.Settings.DatabaseUser);
                     ((DiversityWorkbench.FormConnectToDatabase)d).textBoxPassword.Text = "pw3";
                     Ui.Click("OK")(d);
                 });
