@@ -340,10 +340,11 @@ namespace DiversityProjects
             DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("New agent", "Please enter the name of the agent", "");
             if (f.ShowDialog() != DialogResult.OK || f.String.Length == 0)
                 return;
+            this.SaveData();
             DataRow R = this.DataTable("ProjectAgent").NewRow();
             R["ProjectID"] = this._ProjectID;
             R["AgentName"] = f.String;
-            R["AgentSequence"] = this.AgentsInSequence().Length + 1;
+            R["AgentSequence"] = this.AgentsInSequence().Select(r => (int)r["AgentSequence"]).DefaultIfEmpty(0).Max() + 1;
             this.DataTable("ProjectAgent").Rows.Add(R);
             this.SelectAgent(f.String);
         }
@@ -391,6 +392,7 @@ namespace DiversityProjects
         /// </summary>
         private void toolStripButtonRolesAdd_Click(object sender, EventArgs e)
         {
+            this.SaveData();
             DataRow Agent = Current(this.projectAgentBindingSource);
             if (Agent == null)
                 return;
@@ -529,6 +531,7 @@ namespace DiversityProjects
         {
             if (this._ProjectID == null || Value.Length == 0)
                 return;
+            this.SaveData();
             DataTable Table = this.DataTable(Source.DataMember);
             if (Source.Find(Column, Value) < 0)
             {

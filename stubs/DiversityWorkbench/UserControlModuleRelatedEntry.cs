@@ -35,7 +35,6 @@ namespace DiversityWorkbench.UserControls
             this.Height = 24;
             this.textBoxURI.ReadOnly = true;
             this.textBoxURI.Dock = DockStyle.Right;
-            this.textBoxURI.Width = 160;
             this.textBoxValue.Dock = DockStyle.Fill;
             this.buttonRemoteValues.Text = "...";
             this.buttonRemoteValues.Width = 26;
@@ -104,6 +103,21 @@ namespace DiversityWorkbench.UserControls
             R[this._DisplayColumn] = f.SelectedString;
             R[this._URIColumn] = f.SelectedValue;
             this._Source.EndEdit();
+            this.ShowRow();
+        }
+
+        /// <summary>The boxes show the row's values as they are now.</summary>
+        private void ShowRow()
+        {
+            this.textBoxValue.DataBindings[0].ReadValue();
+            this.textBoxURI.DataBindings[0].ReadValue();
+        }
+
+        /// <summary>The address box takes a third of the width; the name box the rest beside the buttons.</summary>
+        protected override void OnResize(EventArgs e)
+        {
+            this.textBoxURI.Width = this.Width / 3;
+            base.OnResize(e);
         }
 
         private void buttonDeleteURI_Click(object sender, EventArgs e)
@@ -112,6 +126,7 @@ namespace DiversityWorkbench.UserControls
             if (R == null) return;
             R[this._URIColumn] = DBNull.Value;
             this._Source.EndEdit();
+            this.ShowRow();
         }
     }
 }

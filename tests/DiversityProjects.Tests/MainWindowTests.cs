@@ -133,6 +133,7 @@ namespace DiversityProjects.Tests
             using (FormDiversityProjects f = Open())
             {
                 SelectProject(f, A);
+                TestDatabase.Find<TabControl>(f, "tabControlSettingsAgentsResources").SelectedIndex = 1;
                 foreach (string Name in new[] { "X", "Y", "Z" })
                     Click(f, "toolStripButtonAgentNew", Ui.Enter(Name));
                 Assert.Equal(new[] { "X", "Y", "Z" }, Agents(f));
@@ -159,6 +160,19 @@ namespace DiversityProjects.Tests
                 Assert.Equal(new[] { "Z", "Y" }, Agents(f));
                 Assert.Equal(0, TestDatabase.Scalar("SELECT COUNT(*) FROM ProjectAgent WHERE ProjectID = @P AND AgentName = 'X'", "@P", ID));
                 Assert.Equal(0, TestDatabase.Scalar(Roles, "@P", ID));
+
+                List.SelectedIndex = 0;
+                Click(f, "toolStripButtonAgentDelete");
+                List.SelectedIndex = 0;
+                TestDatabase.Find<TextBox>(f, "textBoxAgentNotes").Text = "Notes of Y";
+                Click(f, "toolStripButtonAgentNew", Ui.Enter("W"));
+                Assert.Equal(new[] { "Y", "W" }, Agents(f));
+                Assert.Equal("Notes of Y", TestDatabase.Scalar("SELECT Notes FROM ProjectAgent WHERE ProjectID = @P AND AgentName = 'Y'", "@P", ID));
+                Assert.Equal(3, TestDatabase.Scalar("SELECT AgentSequence FROM ProjectAgent WHERE ProjectID = @P AND AgentName = 'W'", "@P", ID));
+                List.SelectedIndex = 0;
+                TestDatabase.Find<UserControlModuleRelatedEntry>(f, "userControlModuleRelatedEntryAgent").textBoxValue.Text = "Y2";
+                Click(f, "toolStripButtonRolesAdd", Ui.Pick("Author"));
+                Assert.Equal(1, TestDatabase.Scalar("SELECT COUNT(*) FROM ProjectAgentRole WHERE ProjectID = @P AND AgentName = 'Y2'", "@P", ID));
             }
         }
 
@@ -176,13 +190,17 @@ namespace DiversityProjects.Tests
                 SelectProject(f, A);
                 TestDatabase.Find<TabControl>(f, "tabControlSettingsAgentsResources").SelectedIndex = 1;
                 UserControlModuleRelatedEntry Entry = TestDatabase.Find<UserControlModuleRelatedEntry>(f, "userControlModuleRelatedEntryAgent");
+                Ui.Answer(() => Entry.buttonRemoteValues.PerformClick(), Ui.Pick("Schmidt, Bernd"));
                 Ui.Answer(() => Entry.buttonRemoteValues.PerformClick(), Ui.Pick("Meyer, Anna"));
+                Assert.Equal("Meyer, Anna", Entry.textBoxValue.Text);
+                Assert.Equal("https://agents.example.org/DiversityAgents/1", Entry.textBoxURI.Text);
                 SelectProject(f, "Soil fauna");
                 string Link = "SELECT AgentURI FROM ProjectAgent WHERE ProjectID = @P AND AgentName = 'Meyer, Anna'";
                 Assert.Equal("https://agents.example.org/DiversityAgents/1", TestDatabase.Scalar(Link, "@P", ID));
                 SelectProject(f, A);
                 Assert.Equal("Meyer, Anna", Entry.textBoxValue.Text);
                 Entry.buttonDeleteURI.PerformClick();
+                Assert.Equal("", Entry.textBoxURI.Text);
                 SelectProject(f, "Soil fauna");
                 Assert.Equal(DBNull.Value, TestDatabase.Scalar(Link, "@P", ID));
             }
