@@ -18,7 +18,8 @@ namespace DiversityProjects.Export
         public TextBox textBoxFile = new TextBox();
         private SaveFileDialog saveFileDialog = new SaveFileDialog();
 
-        public static readonly string[] Tables = { "Project", "ProjectSetting", "ProjectAgent", "ProjectAgentRole", "ProjectLicense", "ProjectResource", "ProjectLabel", "ProjectKeyword" };
+        public static readonly string[] Tables = { "Project", "ProjectSetting", "ProjectAgent", "ProjectAgentRole", "ProjectLicense", "ProjectResource", "ProjectLabel", "ProjectKeyword",
+            "ProjectReference", "ProjectIdentifier", "ProjectDescriptor", "ProjectUser" };
 
         public FormExportWizard(int ProjectID)
         {

@@ -17,8 +17,7 @@ public static class Server
     {
         int port = int.Parse(args[0]);
         PgPort = int.Parse(args[1]);
-        foreach (string script in args.Skip(2))
-            Translator.LearnSpelling(File.ReadAllText(script));
+        Translator.LearnSpelling(string.Join("\n", args.Skip(2).Select(File.ReadAllText)));
         TcpListener listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
         Console.WriteLine("SqlServer listening on 127.0.0.1:" + port);

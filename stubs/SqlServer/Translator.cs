@@ -13,10 +13,13 @@ public static class Translator
     /// <summary>The spelling of identifiers of the database scripts, by their lower-case form.</summary>
     public static readonly Dictionary<string, string> SchemaSpelling = new Dictionary<string, string>();
 
+    /// <summary>The tables' statements are read first: their spelling wins over the rest (the column Language over LANGUAGE plpgsql).</summary>
     public static void LearnSpelling(string text)
     {
-        foreach (Match m in Regex.Matches(text, @"[A-Za-z_][A-Za-z0-9_]*"))
-            SchemaSpelling.TryAdd(m.Value.ToLowerInvariant(), m.Value);
+        var parts = Regex.Matches(text, @"CREATE TABLE[^;]*", RegexOptions.IgnoreCase).Select(t => t.Value).Append(text);
+        foreach (string part in parts)
+            foreach (Match m in Regex.Matches(part, @"[A-Za-z_][A-Za-z0-9_]*"))
+                SchemaSpelling.TryAdd(m.Value.ToLowerInvariant(), m.Value);
     }
 
     private enum Kind { Space, Word, String, Quoted, Symbol }

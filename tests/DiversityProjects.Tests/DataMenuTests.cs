@@ -67,16 +67,28 @@ namespace DiversityProjects.Tests
                 {
                     FormTableEditor e = (FormTableEditor)d;
                     Assert.Equal(2, e.Table.Rows.Count);
-                    e.Table.Select("Label = 'L1'")[0]["Label"] = "L1x";
-                    e.Table.Select("Label = 'L2'")[0].Delete();
-                    e.Table.Rows.Add(null, "L3");
+                    Func<string, DataGridViewCell> Cell = Label => e.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Label"].Value.ToString() == Label).Cells["Label"];
+                    e.Grid.CurrentCell = Cell("L1");
+                    e.Grid.BeginEdit(true);
+                    e.Grid.EditingControl.Text = "L1x";
+                    Ui.Click("Save")(d);
+                    Assert.Equal(1, TestDatabase.Scalar("SELECT COUNT(*) FROM ProjectLabel WHERE ProjectID = @P AND Label = 'L1x'", "@P", ID));
+                    e.Grid.CurrentCell = Cell("L2");
+                    Ui.Click("Delete")(d);
+                    Ui.Click("Add")(d);
+                    Ui.Click("Add")(d);
+                    e.Table.Rows[e.Table.Rows.Count - 2]["Label"] = "L3";
+                    // The second new row has no label: it fails, the others are written once.
+                    Ui.Answer(() => Ui.Click("Save")(d), Ui.Click("OK"));
+                    e.Table.Rows[e.Table.Rows.Count - 1]["Label"] = "L4";
                     Ui.Click("Save")(d);
                     d.Close();
                 });
                 ListBox Labels = TestDatabase.Find<ListBox>(f, "listBoxLabel");
-                Assert.Equal(new[] { "L1x", "L3" }, Labels.Items.Cast<object>().Select(Labels.GetItemText).OrderBy(l => l));
+                Assert.Equal(new[] { "L1x", "L3", "L4" }, Labels.Items.Cast<object>().Select(Labels.GetItemText).OrderBy(l => l));
+                MainWindowTests.Click(f, "projectToolStripMenuItem", Ui.Inspect(d => Assert.False(Ui.All<Button>(d).First(b => b.Text == "Add").Enabled)));
             }
-            Assert.Equal("L1x,L3", TestDatabase.Scalar("SELECT string_agg(Label, ',' ORDER BY Label) FROM ProjectLabel WHERE ProjectID = @P", "@P", ID));
+            Assert.Equal("L1x,L3,L4", TestDatabase.Scalar("SELECT string_agg(Label, ',' ORDER BY Label) FROM ProjectLabel WHERE ProjectID = @P", "@P", ID));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 // Replacement of the outside library's table editor (namespace DiversityWorkbench.Forms): a grid of
-// the rows of one table (those whose FilterColumn holds FilterValue, or all), edited, added and
-// deleted; Save writes them with parameterized commands built from the table's primary key.
+// the rows of one table (those whose FilterColumn holds FilterValue, or all), edited in the grid,
+// added and deleted with the Add and Delete buttons (Add is not offered where the filter column is
+// the whole key); Save writes them with parameterized commands built from the table's primary key.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -37,10 +38,22 @@ namespace DiversityWorkbench.Forms
                 this.Table.Columns[FilterColumn].DefaultValue = FilterValue;
             this.Grid.Dock = DockStyle.Fill;
             this.Grid.DataSource = this.Table;
-            Button buttonSave = new Button { Text = "Save", Dock = DockStyle.Bottom };
+            // Rows are added and deleted by the buttons: Mono's grid fails on its own new-row line.
+            this.Grid.AllowUserToAddRows = this.Grid.AllowUserToDeleteRows = false;
+            FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30 };
+            Button buttonAdd = new Button { Text = "Add" }, buttonDelete = new Button { Text = "Delete" }, buttonSave = new Button { Text = "Save" };
+            List<string> Key = this.KeyColumns();
+            buttonAdd.Enabled = FilterColumn == null || Key.Count != 1 || !Key[0].Equals(FilterColumn, StringComparison.OrdinalIgnoreCase);
+            buttonAdd.Click += delegate { this.Table.Rows.Add(this.Table.NewRow()); };
+            buttonDelete.Click += delegate
+            {
+                foreach (DataGridViewRow R in this.Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.OwningRow).Distinct().ToList())
+                    ((DataRowView)R.DataBoundItem).Row.Delete();
+            };
             buttonSave.Click += delegate { this.Save(); };
+            Buttons.Controls.AddRange(new Control[] { buttonAdd, buttonDelete, buttonSave });
             this.Controls.Add(this.Grid);
-            this.Controls.Add(buttonSave);
+            this.Controls.Add(Buttons);
         }
 
         /// <summary>The columns of the table's primary key.</summary>
@@ -62,8 +75,8 @@ namespace DiversityWorkbench.Forms
 
         public bool Save()
         {
-            this.Validate();
             this.Grid.EndEdit();
+            this.BindingContext[this.Table].EndCurrentEdit();
             List<string> Key = this.KeyColumns();
             string[] Columns = this.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => !(this.Table.Columns[c].AutoIncrement)).ToArray();
             try
@@ -96,9 +109,9 @@ namespace DiversityWorkbench.Forms
                             }
                         }
                         cmd.ExecuteNonQuery();
+                        R.AcceptChanges();
                     }
                 }
-                this.Table.AcceptChanges();
                 return true;
             }
             catch (Exception ex)
