@@ -144,40 +144,37 @@ namespace DiversityProjects
         /// <summary>
         /// Searches below N for the node whose row holds SettingID, then selects it and scrolls it
         /// into view. Returns true as soon as a match is found, so every enclosing loop stops. N's
-        /// own row is tested only while N has children. Rows whose SettingID is DBNull never match.
+        /// own row is tested first, whether or not N has children. Rows whose SettingID is DBNull never match.
         /// </summary>
         private bool MarkTreeNode(int SettingID, TreeNode N)
         {
-            foreach (TreeNode nn in N.Nodes)
+            DataRow nR = (DataRow)N.Tag;
+            // Compared as strings, so the numeric type of the column does not matter. For
+            // example, a long 42 and an int 42 both give "42".
+            if (!nR["SettingID"].Equals(DBNull.Value) && nR["SettingID"].ToString() == SettingID.ToString())
             {
-                DataRow nR = (DataRow)N.Tag;
-                // Compared as strings, so the numeric type of the column does not matter. For
-                // example, a long 42 and an int 42 both give "42".
-                if (!nR["SettingID"].Equals(DBNull.Value) && nR["SettingID"].ToString() == SettingID.ToString())
+                N.EnsureVisible();
+                this.treeViewSettings.SelectedNode = N;
+                return true;
+            }
+            else
+            {
+                foreach (TreeNode tn in N.Nodes)
                 {
-                    N.EnsureVisible();
-                    this.treeViewSettings.SelectedNode = N;
-                    return true;
-                }
-                else
-                {
-                    foreach (TreeNode tn in N.Nodes)
+                    DataRow R = (DataRow)tn.Tag;
+                    if (!R["SettingID"].Equals(DBNull.Value) && R["SettingID"].ToString() == SettingID.ToString())
                     {
-                        DataRow R = (DataRow)tn.Tag;
-                        if (!R["SettingID"].Equals(DBNull.Value) && R["SettingID"].ToString() == SettingID.ToString())
+                        tn.EnsureVisible();
+                        this.treeViewSettings.SelectedNode = tn;
+                        return true;
+                    }
+                    else
+                    {
+                        // Goes one level deeper. A true result propagates up through all
+                        // callers.
+                        if (this.MarkTreeNode(SettingID, tn))
                         {
-                            tn.EnsureVisible();
-                            this.treeViewSettings.SelectedNode = tn;
                             return true;
-                        }
-                        else
-                        {
-                            // Goes one level deeper. A true result propagates up through all
-                            // callers.
-                            if (this.MarkTreeNode(SettingID, tn))
-                            {
-                                return true;
-                            }
                         }
                     }
                 }
@@ -613,6 +610,8 @@ namespace DiversityProjects
             // 
             this.toolStripTextBoxSetting.Name = "toolStripTextBoxSetting";
             this.toolStripTextBoxSetting.Size = new System.Drawing.Size(200, 25);
+            // Mono sizes a tool strip text box to its text: the designer's width is its least.
+            this.toolStripTextBoxSetting.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.toolStripTextBoxSetting.ToolTipText = "The display text of the setting";
             this.toolStripTextBoxSetting.Leave += new System.EventHandler(this.toolStripTextBoxSetting_Leave);
             // 
@@ -626,6 +625,7 @@ namespace DiversityProjects
             // 
             this.toolStripTextBoxDisplayOrder.Name = "toolStripTextBoxDisplayOrder";
             this.toolStripTextBoxDisplayOrder.Size = new System.Drawing.Size(30, 25);
+            this.toolStripTextBoxDisplayOrder.TextBox.MinimumSize = new System.Drawing.Size(30, 0);
             this.toolStripTextBoxDisplayOrder.ToolTipText = "The sequence of the setting as shown in a user interface";
             this.toolStripTextBoxDisplayOrder.Leave += new System.EventHandler(this.toolStripTextBoxDisplayOrder_Leave);
             this.toolStripTextBoxDisplayOrder.KeyUp += new System.Windows.Forms.KeyEventHandler(this.toolStripTextBoxDisplayOrder_KeyUp);
@@ -658,6 +658,7 @@ namespace DiversityProjects
             this.toolStripTextBoxID.Name = "toolStripTextBoxID";
             this.toolStripTextBoxID.ReadOnly = true;
             this.toolStripTextBoxID.Size = new System.Drawing.Size(40, 25);
+            this.toolStripTextBoxID.TextBox.MinimumSize = new System.Drawing.Size(40, 0);
             // 
             // toolStripLabelID
             // 

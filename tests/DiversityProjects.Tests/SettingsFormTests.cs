@@ -41,6 +41,7 @@ namespace DiversityProjects.Tests
             using (FormSettings f = new FormSettings(null, null))
             {
                 f.Show();
+                Assert.Equal(new[] { 200, 30, 40 }, new[] { "toolStripTextBoxSetting", "toolStripTextBoxDisplayOrder", "toolStripTextBoxID" }.Select(n => Box(f, n).Bounds.Width));
                 Tree(f).SelectedNode = null;
                 Ui.Answer(() => Ui.Item(f, "toolStripButtonAdd").PerformClick(), Ui.Enter(P));
                 Tree(f).SelectedNode = null;
@@ -68,7 +69,8 @@ namespace DiversityProjects.Tests
 
                 Ui.Item(f, "toolStripButtonParentRemove").PerformClick();
                 Assert.Equal(DBNull.Value, Column("ParentSettingID", ID));
-                Assert.NotNull(Tree(f).Nodes.Cast<TreeNode>().SingleOrDefault(n => n.Text == C + "x"));
+                Assert.Contains(Tree(f).SelectedNode, Tree(f).Nodes.Cast<TreeNode>());
+                Assert.Equal(C + "x", Tree(f).SelectedNode.Text);
 
                 Ui.Answer(() => Ui.Item(f, "toolStripButtonParentSet").PerformClick(), Ui.Pick(Q));
                 Assert.Equal(SettingID(Q), Column("ParentSettingID", ID));
