@@ -51,6 +51,17 @@ namespace DiversityProjects.Tests
         }
 
         [Fact]
+        public void ManualOpensTheHelpFileInTheViewer()
+        {
+            TestDatabase.ConnectAsOwner();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "xdg-open");
+            using (FormDiversityProjects f = MainWindowTests.Open())
+                Assert.Equal(Path.Combine(Application.StartupPath, "DiversityProjects.chm"), Ui.Opened(() => Ui.Item(f, "manualToolStripMenuItem").PerformClick()));
+            string Built = Path.Combine(Path.GetDirectoryName(new Uri(typeof(FormDiversityProjects).Assembly.CodeBase).LocalPath), "..", "..", "..", "..", "..", "src", "bin", "Debug", "net48", "DiversityProjects.chm");
+            Assert.True(File.Exists(Built), Built);
+        }
+
+        [Fact]
         public void InfoNamesProgramDatabaseAndVersion()
         {
             TestDatabase.ConnectAsOwner();
