@@ -3,6 +3,8 @@
 cd "$(dirname "$0")/.."
 bash scripts/install.sh || exit 1
 dotnet build src -v q -nologo || exit 1
+# The database, connection settings, error log and feedback are kept between starts in .run (DP_RUN).
+export DP_RUN=${DP_RUN:-$PWD/.run}
 source scripts/services.sh
 export MONO_IOMAP=all
 root=$PWD

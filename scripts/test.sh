@@ -5,6 +5,7 @@ cd "$(dirname "$0")/.."
 bash scripts/install.sh || exit 1
 export MONO_IOMAP=all
 log=$(mktemp)
+unset DP_RUN
 source scripts/services.sh
 source scripts/xvfb.sh
 timeout 1800 dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
