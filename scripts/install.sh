@@ -17,3 +17,5 @@ if ! ls /usr/lib/postgresql/*/bin/initdb >/dev/null 2>&1; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq postgresql >/dev/null
 fi
+# Mono's file dialogs show the Desktop folder and fail on a path typed there when it is missing.
+mkdir -p "$HOME/Desktop"

@@ -7,6 +7,9 @@ export MONO_IOMAP=all
 log=$(mktemp)
 unset DP_RUN
 source scripts/services.sh
+# The tests' files and settings stay in the run's folder: the file dialogs open small folders.
+export TMPDIR="$DP_RUN/tmp" XDG_DATA_HOME="$DP_RUN/data"
+mkdir -p "$TMPDIR" "$XDG_DATA_HOME"
 source scripts/xvfb.sh
 timeout 1800 dotnet test tests/DiversityProjects.Tests 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
