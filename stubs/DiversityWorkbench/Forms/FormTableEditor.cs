@@ -16,6 +16,7 @@ namespace DiversityWorkbench.Forms
         private string _TableName;
         private string _FilterColumn;
         private object _FilterValue;
+        private List<string> _Key;
         public DataTable Table = new DataTable();
         public DataGridView Grid = new DataGridView();
 
@@ -42,8 +43,8 @@ namespace DiversityWorkbench.Forms
             this.Grid.AllowUserToAddRows = this.Grid.AllowUserToDeleteRows = false;
             FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30 };
             Button buttonAdd = new Button { Text = "Add" }, buttonDelete = new Button { Text = "Delete" }, buttonSave = new Button { Text = "Save" };
-            List<string> Key = this.KeyColumns();
-            buttonAdd.Enabled = FilterColumn == null || Key.Count != 1 || !Key[0].Equals(FilterColumn, StringComparison.OrdinalIgnoreCase);
+            this._Key = this.KeyColumns();
+            buttonAdd.Enabled = FilterColumn == null || this._Key.Count != 1 || !this._Key[0].Equals(FilterColumn, StringComparison.OrdinalIgnoreCase);
             buttonAdd.Click += delegate { this.Table.Rows.Add(this.Table.NewRow()); };
             buttonDelete.Click += delegate
             {
@@ -77,7 +78,7 @@ namespace DiversityWorkbench.Forms
         {
             this.Grid.EndEdit();
             this.BindingContext[this.Table].EndCurrentEdit();
-            List<string> Key = this.KeyColumns();
+            List<string> Key = this._Key;
             string[] Columns = this.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => !(this.Table.Columns[c].AutoIncrement)).ToArray();
             try
             {
