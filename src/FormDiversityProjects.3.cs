@@ -693,6 +693,8 @@ namespace DiversityProjects
             this.SaveData();
             new FormTableEditor(Table, "ProjectID", this._ProjectID).ShowDialog();
             this.LoadProject((int)this._ProjectID);
+            if (Table == "Project")
+                this.LoadProjectList();
         }
 
         private void projectToolStripMenuItem_Click(object sender, EventArgs e)

@@ -59,7 +59,7 @@ namespace DiversityProjects.Tests
             TestDatabase.ConnectAsOwner();
             string A = TestDatabase.Unique("A");
             int ID = TestDatabase.NewProject(A);
-            TestDatabase.Scalar("INSERT INTO ProjectLabel (ProjectID, Label) VALUES (@P, 'L1'), (@P, 'L2')", "@P", ID);
+            TestDatabase.Scalar("INSERT INTO ProjectLabel (ProjectID, Label) VALUES (@P, 'L1'), (@P, 'L2'); UPDATE Project SET ProjectParentID = (SELECT MIN(ProjectID) FROM Project) WHERE ProjectID = @P", "@P", ID);
             using (FormDiversityProjects f = MainWindowTests.Open())
             {
                 MainWindowTests.SelectProject(f, A);
@@ -86,9 +86,26 @@ namespace DiversityProjects.Tests
                 });
                 ListBox Labels = TestDatabase.Find<ListBox>(f, "listBoxLabel");
                 Assert.Equal(new[] { "L1x", "L3", "L4" }, Labels.Items.Cast<object>().Select(Labels.GetItemText).OrderBy(l => l));
-                MainWindowTests.Click(f, "projectToolStripMenuItem", Ui.Inspect(d => Assert.False(Ui.All<Button>(d).First(b => b.Text == "Add").Enabled)));
+                // A mistyped number gives its message and changes nothing; an emptied one is NULL. The list shows the new name.
+                MainWindowTests.Click(f, "projectToolStripMenuItem", d =>
+                {
+                    FormTableEditor e = (FormTableEditor)d;
+                    Assert.False(Ui.All<Button>(d).First(b => b.Text == "Add").Enabled);
+                    e.Grid.CurrentCell = e.Grid.Rows[0].Cells["ProjectParentID"];
+                    e.Grid.BeginEdit(true);
+                    e.Grid.EditingControl.Text = "abc";
+                    Ui.Answer(() => Ui.Click("Save")(d), Ui.Inspect(m => Assert.Contains("abc", Ui.Texts(m))));
+                    Assert.Equal(1, TestDatabase.Scalar("SELECT COUNT(*) FROM Project WHERE ProjectID = @P AND ProjectParentID IS NOT NULL", "@P", ID));
+                    e.Table.Rows[0]["Project"] = A + "x";
+                    e.Grid.EditingControl.Text = "";
+                    Ui.Click("Save")(d);
+                    d.Close();
+                });
+                ListBox Projects = TestDatabase.Find<ListBox>(f, "listBoxProjects");
+                Assert.Contains(A + "x", Projects.Items.Cast<object>().Select(Projects.GetItemText));
             }
             Assert.Equal("L1x,L3,L4", TestDatabase.Scalar("SELECT string_agg(Label, ',' ORDER BY Label) FROM ProjectLabel WHERE ProjectID = @P", "@P", ID));
+            Assert.Equal(A + "x,", TestDatabase.Scalar("SELECT Project || ',' || COALESCE(ProjectParentID::text, '') FROM Project WHERE ProjectID = @P", "@P", ID));
         }
 
         [Fact]

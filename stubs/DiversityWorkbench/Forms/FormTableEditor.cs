@@ -41,6 +41,7 @@ namespace DiversityWorkbench.Forms
             this.Grid.DataSource = this.Table;
             // Rows are added and deleted by the buttons: Mono's grid fails on its own new-row line.
             this.Grid.AllowUserToAddRows = this.Grid.AllowUserToDeleteRows = false;
+            this.Grid.DataError += this.Grid_DataError;
             FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30 };
             Button buttonAdd = new Button { Text = "Add" }, buttonDelete = new Button { Text = "Delete" }, buttonSave = new Button { Text = "Save" };
             this._Key = this.KeyColumns();
@@ -72,6 +73,23 @@ namespace DiversityWorkbench.Forms
                     Key.Add(this.Table.Columns.Cast<DataColumn>().First(c => c.ColumnName.Equals(R[0].ToString(), StringComparison.OrdinalIgnoreCase)).ColumnName);
             }
             return Key;
+        }
+
+        /// <summary>
+        /// A cell's text that its column cannot take: Mono's grid hands an emptied cell to the column's
+        /// converter as "" (.NET's as DBNull), so an emptied cell of a column that allows NULL gets NULL;
+        /// any other text shows its message and stays in the cell to be mended.
+        /// </summary>
+        private void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            DataColumn Column = this.Table.Columns[this.Grid.Columns[e.ColumnIndex].DataPropertyName];
+            if (this.Grid.EditingControl != null && this.Grid.EditingControl.Text.Length == 0 && Column.AllowDBNull)
+            {
+                ((DataRowView)this.Grid.Rows[e.RowIndex].DataBoundItem).Row[Column] = DBNull.Value;
+                this.Grid.CancelEdit();
+            }
+            else
+                MessageBox.Show(e.Exception.Message, "Invalid value");
         }
 
         public bool Save()
