@@ -159,23 +159,13 @@ namespace DiversityProjects
             }
             else
             {
+                // Each child tests its own row first, then goes one level deeper. A true result
+                // propagates up through all callers.
                 foreach (TreeNode tn in N.Nodes)
                 {
-                    DataRow R = (DataRow)tn.Tag;
-                    if (!R["SettingID"].Equals(DBNull.Value) && R["SettingID"].ToString() == SettingID.ToString())
+                    if (this.MarkTreeNode(SettingID, tn))
                     {
-                        tn.EnsureVisible();
-                        this.treeViewSettings.SelectedNode = tn;
                         return true;
-                    }
-                    else
-                    {
-                        // Goes one level deeper. A true result propagates up through all
-                        // callers.
-                        if (this.MarkTreeNode(SettingID, tn))
-                        {
-                            return true;
-                        }
                     }
                 }
             }
