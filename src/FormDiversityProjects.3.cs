@@ -766,18 +766,18 @@ namespace DiversityProjects
         /// <summary>
         /// Asks for a password, shown masked; null when cancelled.
         /// </summary>
-        private static string AskPassword(string Text)
+        internal static string AskPassword(string Title, string Text)
         {
-            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString("Change password", Text, "");
+            DiversityWorkbench.FormGetString f = new DiversityWorkbench.FormGetString(Title, Text, "");
             f.textBox.UseSystemPasswordChar = true;
             return f.ShowDialog() == DialogResult.OK ? f.String : null;
         }
 
         private void changePasswordToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string Old = AskPassword("Please enter your current password");
-            string New = Old == null ? null : AskPassword("Please enter the new password");
-            string Repeated = New == null ? null : AskPassword("Please enter the new password again");
+            string Old = AskPassword("Change password", "Please enter your current password");
+            string New = Old == null ? null : AskPassword("Change password", "Please enter the new password");
+            string Repeated = New == null ? null : AskPassword("Change password", "Please enter the new password again");
             if (Repeated == null)
                 return;
             if (New != Repeated)

@@ -84,13 +84,12 @@ namespace DiversityProjects
             DiversityWorkbench.FormGetString Name = new DiversityWorkbench.FormGetString("New login", "Please enter the name of the login", "");
             if (Name.ShowDialog() != DialogResult.OK || Name.String.Length == 0)
                 return;
-            DiversityWorkbench.FormGetString Password = new DiversityWorkbench.FormGetString("New login", "Please enter the password of " + Name.String, "");
-            Password.textBox.UseSystemPasswordChar = true;
-            if (Password.ShowDialog() != DialogResult.OK)
+            string Password = FormDiversityProjects.AskPassword("New login", "Please enter the password of " + Name.String);
+            if (Password == null)
                 return;
             try
             {
-                FormDiversityProjects.Scalar("EXEC sp_addlogin @loginame = @Login, @passwd = @Password", "@Login", Name.String, "@Password", Password.String);
+                FormDiversityProjects.Scalar("EXEC sp_addlogin @loginame = @Login, @passwd = @Password", "@Login", Name.String, "@Password", Password);
                 FormDiversityProjects.Scalar("EXEC sp_adduser @loginame = @Login", "@Login", Name.String);
             }
             catch (SqlException ex)
