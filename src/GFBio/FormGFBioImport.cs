@@ -94,6 +94,8 @@ namespace DiversityProjects.GFBio
                 this._GFBioValues = imp.GFBioValues();
                 // Rows from an earlier connect are removed, so each connect shows only the latest
                 // values.
+                foreach (Control C in this.panelImport.Controls.Cast<Control>().ToList())
+                    C.Dispose();
                 this.panelImport.Controls.Clear();
                 foreach (GFBioValue GFBV in _GFBioValues)
                 {
@@ -233,6 +235,9 @@ namespace DiversityProjects.GFBio
                 {
                     DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile("ProjectID()", SQL, Message, false, false);
                 }
+                // Without the new project no same-named older one is looked up: 0 means no project.
+                if (!OK)
+                    return 0;
 
                 // Determining the value of the new project with its name from the textbox
                 SQL = "SELECT MAX(ProjectID) FROM Project WHERE Project = '" + this.textBoxImportNewProject.Text.Replace("'", "''") + "'";
@@ -257,8 +262,8 @@ namespace DiversityProjects.GFBio
             else
             // Schreibe in ausgewuehltes Projekt
             {
-                // A real project must be selected here, because the empty first row has no integer
-                // value.
+                // A real project is selected here: the import button asks for one, because the
+                // empty first row has no integer value.
                 Project_ID = int.Parse(this.comboBoxImportIntoProject.SelectedValue.ToString());
             }
             return Project_ID;
@@ -280,6 +285,11 @@ namespace DiversityProjects.GFBio
                     if (MessageBox.Show(message, "Import same project?", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel)
                         return;
                 }                
+            }
+            else if (this.comboBoxImportIntoProject.SelectedIndex < 1)
+            {
+                MessageBox.Show("Please select a project");
+                return;
             }
 
             // The settings mirror the text boxes through their TextChanged handlers.
@@ -310,9 +320,12 @@ namespace DiversityProjects.GFBio
 
             // ProjectID() runs only after all checks have passed, so a new project is created only
             // when the import actually starts.
-            Project prj = new Project(this.ProjectID(), this._GFBioValues);
+            int Project_ID = this.ProjectID();
+            Project prj = new Project(Project_ID, this._GFBioValues);
             string Message = "";
-            if (!prj.ImportData(ref Message))
+            if (Project_ID == 0)
+                MessageBox.Show("Import produced errors\r\nThe project could not be created, see the error log");
+            else if (!prj.ImportData(ref Message))
                 MessageBox.Show("Import produced errors\r\n" + Message);
             else
             {

@@ -93,6 +93,17 @@ namespace DiversityProjects.Tests
             Assert.Equal(2, TestDatabase.Scalar("SELECT COUNT(*) FROM ProjectAgent WHERE ProjectID = @P", "@P", ID));
             Assert.Equal("CC BY 4.0", TestDatabase.Scalar("SELECT IPR FROM ProjectLicense WHERE ProjectID = @P AND LicenseID = 1 AND LicenseHolder = 'Museum'", "@P", ID));
             Assert.Equal(TestDatabase.Owner, TestDatabase.Scalar("SELECT LoginName FROM ProjectUser WHERE ProjectID = @P", "@P", ID));
+
+            // A login that may not create projects imports it once more: nothing goes into the project above.
+            string Login = TestDatabase.NewLogin("pw3", ParentID);
+            TestDatabase.Scalar("REVOKE INSERT ON Project FROM " + Login);
+            TestDatabase.ConnectAs(Login, "pw3");
+            using (FormGFBioImport f = Connect("alice-pw", "GFB-1001"))
+            {
+                TestDatabase.Find<ComboBox>(f, "comboBoxParentProject").SelectedIndex = Projects(f, "comboBoxParentProject").ToList().IndexOf(Parent);
+                Import(f, "CC BY 4.0", Ui.Click("OK"), Ui.Inspect(m => Assert.Contains("The project could not be created", Ui.Texts(m))));
+            }
+            Assert.Equal(1, TestDatabase.Scalar("SELECT COUNT(*) FROM ProjectLicense WHERE ProjectID = @P", "@P", ID));
         }
 
         [Fact]
@@ -108,6 +119,7 @@ namespace DiversityProjects.Tests
             using (FormGFBioImport f = Connect("alice-pw", "GFB-1002"))
             {
                 TestDatabase.Find<RadioButton>(f, "radioButtonImportIntoProject").Checked = true;
+                Import(f, "CC0", Ui.Inspect(m => Assert.Contains("Please select a project", Ui.Texts(m))));
                 TestDatabase.Find<ComboBox>(f, "comboBoxImportIntoProject").SelectedIndex = Projects(f, "comboBoxImportIntoProject").ToList().IndexOf(Name);
                 Import(f, "CC0", Ui.Click("OK"));
             }
