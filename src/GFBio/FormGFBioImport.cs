@@ -306,17 +306,17 @@ namespace DiversityProjects.GFBio
 
             // The license holder and IPR are appended to the retrieved values so they are imported
             // with them. This happens once per click that passes the checks.
-            GFBioValue IPR = new GFBioValue();
-            IPR.Table = "ProjectLicense";
-            IPR.Column = "LicenseHolder";
-            IPR.Value = DiversityProjects.GFBio.SettingsGFBio.Default.LicenseHolder;
-            this._GFBioValues.Add(IPR);
-
             GFBioValue LicenseHolder = new GFBioValue();
             LicenseHolder.Table = "ProjectLicense";
-            LicenseHolder.Column = "IPR";
-            LicenseHolder.Value = DiversityProjects.GFBio.SettingsGFBio.Default.IPR;            
+            LicenseHolder.Column = "LicenseHolder";
+            LicenseHolder.Value = DiversityProjects.GFBio.SettingsGFBio.Default.LicenseHolder;
             this._GFBioValues.Add(LicenseHolder);
+
+            GFBioValue IPR = new GFBioValue();
+            IPR.Table = "ProjectLicense";
+            IPR.Column = "IPR";
+            IPR.Value = DiversityProjects.GFBio.SettingsGFBio.Default.IPR;            
+            this._GFBioValues.Add(IPR);
 
             // ProjectID() runs only after all checks have passed, so a new project is created only
             // when the import actually starts.
